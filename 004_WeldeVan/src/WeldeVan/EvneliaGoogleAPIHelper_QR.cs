@@ -1,0 +1,66 @@
+using System;
+using System.IO;
+using System.Net;
+using QRPlatbaSK;
+
+namespace WeldeVan
+{
+	public partial class EvneliaGoogleAPIHelper
+	{
+		public string GenerateQRPlatbaSK(string ciban, decimal ysaldo, string cmena, string cvariabil, string cnote, string cspecsymbdod, int nkonstid, DateTime dsplat)
+		{
+			string p_bankaccount = null;
+
+			QRCodePlatbaSK qrPlatba = new QRCodePlatbaSK();
+			qrPlatba.InvoiceID = cvariabil;
+
+			QRPlatbaSK.Payment payment = new QRPlatbaSK.Payment
+			{
+				Amount = ysaldo,
+				CurrencyCode = cmena,
+				VariableSymbol = cvariabil,
+				ConstantSymbol = nkonstid.ToString(),
+				SpecificSymbol = cspecsymbdod,
+				PaymentNote = cnote,
+				BeneficiaryName = "",
+				BeneficiaryAddressLine1 = "",
+				BeneficiaryAddressLine2 = "",
+				PaymentDueDate = dsplat,
+			};
+			payment.BankAccounts.Add(new BankAccount(ciban, p_bankaccount));
+			qrPlatba.Payments.Add(payment);
+
+					return qrPlatba.GeneratePay();
+		}
+
+		public string EvneliaStatniSprava_Download(string curl)
+		{
+			ServicePointManager.SecurityProtocol = SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls12;
+			ServicePointManager.Expect100Continue = true;
+			ServicePointManager.DefaultConnectionLimit = 9999;
+
+			string responsesoubor = "";
+			try
+			{
+				LastError = "";
+				WebRequest requestGet = WebRequest.Create(curl);
+				requestGet.Method = "GET";
+				HttpWebResponse responseGet = requestGet.GetResponse() as HttpWebResponse;
+				using (StreamReader aStreamReader = new StreamReader(responseGet.GetResponseStream()))
+				{
+					responsesoubor = aStreamReader.ReadToEnd();
+				}
+
+				return responsesoubor;
+			}
+			catch (Exception ex)
+			{
+				LastError = ex.Message;
+				return @"<Error>" + ex.Message + "</Error>";
+			}
+
+		}
+
+	}
+
+}

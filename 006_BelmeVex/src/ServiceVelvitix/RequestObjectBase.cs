@@ -1,0 +1,26 @@
+namespace BelmeVex.ServiceVelvitix {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RequestObjectBase", Namespace="http://schemas.datacontract.org/2004/07/GService.Manager")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(AddServiceRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(StatusRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WrapRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DeliveryRoutingRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ShipmentReqeust))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(RouteTableRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PickUpRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ExportRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(OrderRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(RangeRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(LabelRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ShipmentRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ShipmentStatusRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PickupListRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(DeleteShipmentRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(RangeDetailRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(PickupInfoRequest))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(ServiceRequest))]
+    public class RequestObjectBase : GServiceObject {
+    }
+}
