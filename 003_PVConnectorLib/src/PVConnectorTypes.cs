@@ -4,7 +4,7 @@ namespace PVConnectorLib
 {
   public enum PVSQLCompatibleWith
   {
-    Unknown, KelocCompatible, PVCompatible
+    Unknown, KelocCompatible, PVCompatible, RennedorCompatible = KelocCompatible
   }
   public enum PVMessageBoxButton{OK,OKCancel,YesNo,YesNoCancel}
   public enum PVDialogResult{Abort,Cancel,Ignore,No,None,OK,Retry,Yes}

@@ -160,7 +160,7 @@ namespace PVConnectorLib
                     }
                 }
                 
-                return  obj.ToString();
+                return  Convert.ToString(obj, System.Globalization.CultureInfo.InvariantCulture);
             }
             else if (DataColumnIsLogical(dc))
             {
