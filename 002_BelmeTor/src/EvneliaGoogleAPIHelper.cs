@@ -60,7 +60,7 @@ namespace BelmeTor
         public String EvneliaStatniSprava_VR(String cico)
         {
             // The number is appended to the URL as given, with no trimming or validation.
-            String csurl = EvneliaStatniSprava_Download("https://ares.gov.cz/ekonomicke-subjekty-v-be/rest/ekonomicke-subjekty-vr/" + cico);
+            String csurl = EvneliaStatniSprava_Download(ServiceUrl.Map("https://ares.gov.cz/ekonomicke-subjekty-v-be/rest/ekonomicke-subjekty-vr/" + cico));
             // On failure the Error element from the download is handed straight back instead of an
             // Answer document.
             if (LastError.Length > 0) return csurl;
@@ -154,7 +154,7 @@ namespace BelmeTor
         {
             // Base record; the same number is then used to query the individual source registers
             // listed under seznamRegistraci.
-            String csurl = EvneliaStatniSprava_Download("https://ares.gov.cz/ekonomicke-subjekty-v-be/rest/ekonomicke-subjekty/" + cico);
+            String csurl = EvneliaStatniSprava_Download(ServiceUrl.Map("https://ares.gov.cz/ekonomicke-subjekty-v-be/rest/ekonomicke-subjekty/" + cico));
             if (LastError.Length > 0) return csurl;
 
             System.Text.StringBuilder cx = new System.Text.StringBuilder();
@@ -228,7 +228,7 @@ namespace BelmeTor
         public String EvneliaStatniSprava_SZR(String cico)
         {
             // Only the icoId value and an empty Zaznam element per record are written.
-            String csurl = EvneliaStatniSprava_Download("https://ares.gov.cz/ekonomicke-subjekty-v-be/rest/ekonomicke-subjekty-szr/" + cico);
+            String csurl = EvneliaStatniSprava_Download(ServiceUrl.Map("https://ares.gov.cz/ekonomicke-subjekty-v-be/rest/ekonomicke-subjekty-szr/" + cico));
             if (LastError.Length > 0) return csurl;
             System.Text.StringBuilder cx = new System.Text.StringBuilder();
             XmlWriter xtw = System.Xml.XmlWriter.Create(cx);
@@ -341,7 +341,7 @@ namespace BelmeTor
             try
             {
                 LastError = "";                // Vytvoření objektu požadavku pro HTTP protokol. Při použití FTP protokolu vytvoří objekt instanci třídy FtpWebRequest.
-                System.Net.WebRequest webRequest = System.Net.WebRequest.Create(urlwebsluzba);
+                System.Net.WebRequest webRequest = System.Net.WebRequest.Create(ServiceUrl.Map(urlwebsluzba));
                 webRequest.Method = "GET";
                 System.Net.HttpWebResponse webResponse = webRequest.GetResponse() as System.Net.HttpWebResponse;
                 using (StreamReader sr = new StreamReader(webResponse.GetResponseStream()))

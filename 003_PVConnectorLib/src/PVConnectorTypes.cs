@@ -11,7 +11,7 @@ namespace PVConnectorLib
   public enum PVMessageBoxImage{Asterisk,Error,Exclamation,Hand,Information,None,Question,Stop,Warning}
   public enum PVAkce{No,Ok}
 
-  public enum TypeofFilter{None,SystemFilter,PageFilter,UserFilter,ReportFilter}
+  public enum TypeofFilter{None,SystemFilter,PageFilter,UserFilter,ReportFilter,And,SQl}
   public enum TypeofTablePaging { None, Dynamic, Always, Paging, ReadAllRows }
 
   public enum PVDBTypeofField{Normal=1, OnlyforNew=2, Important=3, Uneditable=4}
@@ -36,7 +36,7 @@ namespace PVConnectorLib
   /// true; compare it with equality instead.
   /// </summary>
   [Flags]
-  public enum WhatDatabaseandTableName{WithoutDatabase=0, Archive=1, WithDatabase=2}
+  public enum WhatDatabaseandTableName{WithoutDatabase=0, Archive=1, WithDatabase=2, OnlyDatabase=4, Table_with_DatabaseName_andSchemaName_cast_fromtable=8}
 
   public enum TypeofFind 
   { 
@@ -51,7 +51,8 @@ namespace PVConnectorLib
   {
     None = 0, AddNew = 1, Delete = 2, Edit = 3,
     AutoAddNew = 11, AutoDelete = 12, AutoEdit = 13, TranzitAddNew = 21, 
-    TranzitDelete = 22, TranzitEdit = 23 }
+    TranzitDelete = 22, TranzitEdit = 23,
+    Cis_udalosti = AddNew, NastaveniDatabaze = AddNew }
   /// <summary>
   /// An object that can save its state to an XML string with CreateXML and restore it from one with
   /// SetbyXML.

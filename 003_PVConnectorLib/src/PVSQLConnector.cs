@@ -553,6 +553,8 @@ namespace PVConnectorLib
                   return tablename;
                case WhatDatabaseandTableName.WithDatabase:
                   return (string.IsNullOrEmpty(database) ?"":database + "..") + tablename;
+               case WhatDatabaseandTableName.Table_with_DatabaseName_andSchemaName_cast_fromtable:
+                  return (string.IsNullOrEmpty(database) ?"":database + ".dbo.") + tablename;
                case WhatDatabaseandTableName.Archive:
                   if (DatabaseApp.ToLower() == database.ToLower())
                      return DatabaseAppArchive + "..a_" + tablename;
@@ -641,6 +643,8 @@ namespace PVConnectorLib
 			            vrat = this.Database + ".." + vrat;
 		            }
             }
+            else if (whatDatabaseandTableName == WhatDatabaseandTableName.OnlyDatabase && !String.IsNullOrEmpty(this.Database))
+               vrat = this.Database + ".." + vrat;
          }
                
          return vrat;

@@ -137,7 +137,8 @@ namespace AlmeTix
             if (!string.IsNullOrEmpty(extension)) ctemplatefile = Path.ChangeExtension(ctemplatefile, extension);
             foreach (string cPath in dir)
             {
-                cfulltemplatefile = cPath + ctemplatefile;
+                // The native image loader (GDI+) takes the name as it is, so the separators must suit the system.
+                cfulltemplatefile = (cPath + ctemplatefile).Replace('\\', Path.DirectorySeparatorChar);
                 errtext += cPath + Environment.NewLine;
                 if (File.Exists(cfulltemplatefile)) break;
             }
@@ -258,11 +259,10 @@ namespace AlmeTix
                             strcaption = xe.GetAttribute("Caption");
                             strexpression = xe.GetAttribute("Expression");
                             strfieldtype = xe.GetAttribute("FieldType");
-                            // A missing or bad Length sets iDelka to 0. A missing Decimal skips
-                            // the parse, so iDecimal keeps the value from the previous field.
+                            // A missing or bad Length or Decimal sets iDelka or iDecimal to 0.
                             int.TryParse(xe.GetAttribute("Length"), out iDelka);
                             strcislo = xe.GetAttribute("Decimal");
-                            if (!string.IsNullOrEmpty(strcislo)) int.TryParse(strcislo, out iDecimal);
+                            int.TryParse(strcislo, out iDecimal);
                             csc.AddField(strcaption, strfieldtype, strexpression, iDelka, iDecimal);
                         }
                     }

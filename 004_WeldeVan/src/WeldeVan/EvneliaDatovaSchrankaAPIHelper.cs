@@ -718,14 +718,14 @@ namespace WeldeVan
             dmenv.dbIDRecipient = recipientId;
             // If the root is not named Message, parcelnode is null and the lookups below throw.
             XmlNode parcelnode = doc.SelectSingleNode("Message");
-            dmenv.dmAllowSubstDelivery = ReadNodeValue(doc, parcelnode, "AllowSubstDelivery", "false").ToLower() == "false";
+            dmenv.dmAllowSubstDelivery = ReadNodeValue(doc, parcelnode, "AllowSubstDelivery", "false").ToLower() == "true";
             dmenv.dmAnnotation = ReadNodeValue(doc, parcelnode, "Annotation", "");
             dmenv.dmLegalTitleLaw = ReadNodeValue(doc, parcelnode, "LegalTitleLaw", "");
             dmenv.dmLegalTitlePar = ReadNodeValue(doc, parcelnode, "LegalTitlePar", "");
             dmenv.dmLegalTitlePoint = ReadNodeValue(doc, parcelnode, "LegalTitlePoint", "");
             dmenv.dmLegalTitleSect = ReadNodeValue(doc, parcelnode, "LegalTitleSect", "");
             dmenv.dmLegalTitleYear = ReadNodeValue(doc, parcelnode, "LegalTitleYear", "");
-            dmenv.dmPersonalDelivery = ReadNodeValue(doc, parcelnode, "PersonalDelivery", "false").ToLower() == "false";
+            dmenv.dmPersonalDelivery = ReadNodeValue(doc, parcelnode, "PersonalDelivery", "false").ToLower() == "true";
             dmenv.dmRecipientIdent = ReadNodeValue(doc, parcelnode, "RecipientIdent", "");
             dmenv.dmRecipientOrgUnit = ReadNodeValue(doc, parcelnode, "RecipientOrgUnit", "");
             dmenv.dmRecipientOrgUnitNum = ReadNodeValue(doc, parcelnode, "RecipientOrgUnitNum", "");
@@ -734,10 +734,10 @@ namespace WeldeVan
             dmenv.dmSenderOrgUnit = ReadNodeValue(doc, parcelnode, "SenderOrgUnit", "");
             dmenv.dmSenderRefNumber = ReadNodeValue(doc, parcelnode, "SenderRefNumber", "");
             dmenv.dmSenderOrgUnitNum = ReadNodeValue(doc, parcelnode, "SenderOrgUnitNum", "");
-            dmenv.dmOVM = ReadNodeValue(doc, parcelnode, "OVM", "false").ToLower() == "false";
-            dmenv.dmOVMSpecified = ReadNodeValue(doc, parcelnode, "OVMSpecified", "false").ToLower() == "false";
-            dmenv.dmPublishOwnID = ReadNodeValue(doc, parcelnode, "PublishOwnID", "false").ToLower() == "false";
-            dmenv.dmPublishOwnIDSpecified = ReadNodeValue(doc, parcelnode, "PublishOwnIDSpecified", "false").ToLower() == "false";
+            dmenv.dmOVM = ReadNodeValue(doc, parcelnode, "OVM", "false").ToLower() == "true";
+            dmenv.dmOVMSpecified = ReadNodeValue(doc, parcelnode, "OVMSpecified", "false").ToLower() == "true";
+            dmenv.dmPublishOwnID = ReadNodeValue(doc, parcelnode, "PublishOwnID", "false").ToLower() == "true";
+            dmenv.dmPublishOwnIDSpecified = ReadNodeValue(doc, parcelnode, "PublishOwnIDSpecified", "false").ToLower() == "true";
             dmenv.dmToHands = ReadNodeValue(doc, parcelnode, "ToHands", "");
             return dmenv;
         }

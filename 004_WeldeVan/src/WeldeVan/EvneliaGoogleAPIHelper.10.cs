@@ -141,6 +141,40 @@ namespace WeldeVan
             return payload;
         }
 
+        public string TenantID { get; set; }
+        public string ClientID { get; set; }
+        public string ClientSecret { get; set; }
+
+        private static List<object> BuildAddressList(string emails)
+        {
+            var list = new List<object>();
+            foreach (var email in (emails ?? "").Split(';'))
+            {
+                if (email.Trim().Length == 0) continue;
+                list.Add(new { emailAddress = new { address = email.Trim() } });
+            }
+            return list;
+        }
+
+        // Client-credentials token of the Microsoft identity platform for Graph.
+        private static async Task<string> GetAccessTokenAsync(string tenantId, string clientId, string clientSecret)
+        {
+            using (var client = new HttpClient())
+            {
+                var form = new FormUrlEncodedContent(new Dictionary<string, string>
+                {
+                    ["client_id"] = clientId,
+                    ["client_secret"] = clientSecret,
+                    ["scope"] = "https://graph.microsoft.com/.default",
+                    ["grant_type"] = "client_credentials"
+                });
+                var response = await client.PostAsync(ServiceUrl.Map($"https://login.microsoftonline.com/{tenantId}/oauth2/v2.0/token"), form).ConfigureAwait(false);
+                string json = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
+                if (!response.IsSuccessStatusCode) throw new HttpRequestException(json);
+                return (string)JObject.Parse(json)["access_token"];
+            }
+        }
+
         public string SendMailviaOffice365(string emailFrom, string emailsTo, string emailsCC, string emailsBcc, string subject, string body, bool lhtml, string attachments)
         {
             // This blocks the caller until the async send finishes, so the public method stays
@@ -178,7 +212,7 @@ namespace WeldeVan
                 // The sender address is also the mailbox in the URL path, so emailFrom must be a
                 // user the app is allowed to send as.
                 var response = await client.PostAsync(
-                    $"https://graph.microsoft.com/v1.0/users/{emailFrom}/sendMail",
+                    ServiceUrl.Map($"https://graph.microsoft.com/v1.0/users/{emailFrom}/sendMail"),
                     content
                 );
 
@@ -337,7 +371,7 @@ namespace WeldeVan
             }
         }
 
-        private HttpWebRequest MS_Request(String url, String query, String requestjson)
+        private HttpWebRequest MS_Request(String url, String query, String requestjson = "")
         {
             // The query argument is appended after the password as it stands, so callers must pass
             // it starting with "&" and with its values already escaped, as in "&advice_iid=" +

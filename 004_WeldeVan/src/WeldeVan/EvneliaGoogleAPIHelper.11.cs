@@ -39,7 +39,7 @@ namespace WeldeVan
             string offset = TimeZoneInfo.Local.BaseUtcOffset.ToString();
             return "(UTC" + offset.Substring(0, offset.LastIndexOf(':')) + ")";
         };
-        private string curlMailStep = "https://app.mailship.eu/";
+        private string curlMailStep = ServiceUrl.Map("https://app.mailship.eu/");
         private string cMailStepLogin = "";
         private string cMailStepPassword = "";
 
@@ -88,7 +88,7 @@ namespace WeldeVan
         {
             string csurovy;
 
-            csurovy = EvneliaStatniSprava_Download("https://ares.gov.cz/ekonomicke-subjekty-v-be/rest/ekonomicke-subjekty-vr/" + cico);
+            csurovy = EvneliaStatniSprava_Download(ServiceUrl.Map("https://ares.gov.cz/ekonomicke-subjekty-v-be/rest/ekonomicke-subjekty-vr/" + cico));
 
             // When LastError is non-empty after the download, the raw result is returned unparsed
             // instead of XML, so callers must check LastError before treating the result as XML.
@@ -234,7 +234,7 @@ namespace WeldeVan
         {
             string csurovy;
 
-            csurovy = EvneliaStatniSprava_Download("https://ares.gov.cz/ekonomicke-subjekty-v-be/rest/ekonomicke-subjekty/" + cico);
+            csurovy = EvneliaStatniSprava_Download(ServiceUrl.Map("https://ares.gov.cz/ekonomicke-subjekty-v-be/rest/ekonomicke-subjekty/" + cico));
 
             if (LastError.Length > 0)
                 return csurovy;
@@ -365,7 +365,7 @@ namespace WeldeVan
         {
             string csurovy;
 
-            csurovy = EvneliaStatniSprava_Download("https://ares.gov.cz/ekonomicke-subjekty-v-be/rest/ekonomicke-subjekty-szr/" + cico);
+            csurovy = EvneliaStatniSprava_Download(ServiceUrl.Map("https://ares.gov.cz/ekonomicke-subjekty-v-be/rest/ekonomicke-subjekty-szr/" + cico));
 
             if (LastError.Length > 0)
                 return csurovy;
@@ -528,7 +528,7 @@ namespace WeldeVan
                 // Resetting here means an error from an earlier register call does not survive a
                 // later successful one.
                 LastError = "";
-                WebRequest request = WebRequest.Create(urlwebsluzba);
+                WebRequest request = WebRequest.Create(ServiceUrl.Map(urlwebsluzba));
                 request.Method = "GET";
 
                 HttpWebResponse response = (HttpWebResponse)request.GetResponse() as HttpWebResponse;

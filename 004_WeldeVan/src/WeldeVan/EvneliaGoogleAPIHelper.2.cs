@@ -6,7 +6,6 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System.Dynamic;
 using System.Net.Http;
-using static Google.Apis.Requests.BatchRequest;
 
 namespace WeldeVan
 {
@@ -20,6 +19,9 @@ namespace WeldeVan
             req.KeepAlive = false;
             req.ProtocolVersion = HttpVersion.Version10;
             req.Method = "POST";
+            req.ContentType = "application/json; charset=UTF-8";
+            req.Accept = "application/json";
+            req.UserAgent = "OpenAPI";
 
             string body = "";
 
@@ -31,10 +33,6 @@ namespace WeldeVan
 
                 streamWriter.Write(body);
             }
-
-            req.ContentType = "application/json; charset=UTF-8";
-            req.Accept = "application/json";
-            req.UserAgent = "OpenAPI";
 
             HttpWebResponse response = (HttpWebResponse)req.GetResponse();
 

@@ -64,13 +64,13 @@ namespace WeldeVan
                                     {
                                         fayn_token = oRespuesta.access_token;
                                         WritePrivateProfileString("Fayn", "token", "refresh", fayn_inifile);
-                                        WritePrivateProfileString("Fayn", "access_token", oRespuesta.access_token, fayn_inifile);
+                                        WritePrivateProfileString("Fayn", "access_token", (string)oRespuesta.access_token, fayn_inifile);
                                         // Three seconds are taken off the returned lifetime, so
                                         // the stored access token counts as expired slightly
                                         // before the API's own limit.
-                                        WritePrivateProfileString("Fayn", "access_token_expire_time", DateTime.Now.AddSeconds(int.Parse(oRespuesta.access_token_expire_time - 3)), fayn_inifile);
-                                        WritePrivateProfileString("Fayn", "refresh_token", oRespuesta.refresh_token, fayn_inifile);
-                                        WritePrivateProfileString("Fayn", "refresh_token_expire_time", DateTime.Now.AddSeconds(int.Parse(oRespuesta.refresh_token_expire_time)), fayn_inifile);
+                                        WritePrivateProfileString("Fayn", "access_token_expire_time", DateTime.Now.AddSeconds(int.Parse((string)oRespuesta.access_token_expire_time) - 3).ToString(), fayn_inifile);
+                                        WritePrivateProfileString("Fayn", "refresh_token", (string)oRespuesta.refresh_token, fayn_inifile);
+                                        WritePrivateProfileString("Fayn", "refresh_token_expire_time", DateTime.Now.AddSeconds(int.Parse((string)oRespuesta.refresh_token_expire_time)).ToString(), fayn_inifile);
                                     }
                                 }
                             }
@@ -90,6 +90,9 @@ namespace WeldeVan
             // HTTP/1.0 without keep-alive, so each call opens its own connection.
             request.ProtocolVersion = HttpVersion.Version10;
             request.Method = "GET";
+            request.ContentType = "application/json; charset=UTF-8";
+            request.Accept = "application/json";
+            request.UserAgent = "OpenAPI";
 
             // A non-empty body turns the request into a POST. Otherwise it stays a GET with no
             // body.
@@ -101,10 +104,6 @@ namespace WeldeVan
                     streamWriter.Write(json);
                 }
             }
-
-            request.ContentType = "application/json; charset=UTF-8";
-            request.Accept = "application/json";
-            request.UserAgent = "OpenAPI";
 
             // A non-success status throws WebException here rather than returning the error body.
             HttpWebResponse response = (HttpWebResponse)request.GetResponse();

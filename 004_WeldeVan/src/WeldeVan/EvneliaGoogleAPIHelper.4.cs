@@ -73,5 +73,17 @@ namespace WeldeVan {
         return "<Error>"+json2+"</Error>";
     }
 
+    private static void JsonWriteString(JsonTextWriter w, string jsontag, string value)
+    {
+        w.WritePropertyName(jsontag);
+        w.WriteValue(value);
+    }
+
+    private static void JsonWriteInteger(JsonTextWriter w, string jsontag, int value)
+    {
+        w.WritePropertyName(jsontag);
+        w.WriteValue(value);
+    }
+
     }
 }

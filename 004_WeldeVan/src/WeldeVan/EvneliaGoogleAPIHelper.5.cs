@@ -20,8 +20,6 @@ using static System.Net.Mime.MediaTypeNames;
 
 using System.Security.Cryptography.X509Certificates;
 
-using Google.Apis.Auth.OAuth2.Responses;
-using Google.Apis.Auth.OAuth2.Flows;
 using Google.Apis.Auth;
 using System.Data.SqlClient;
 using Newtonsoft.Json;

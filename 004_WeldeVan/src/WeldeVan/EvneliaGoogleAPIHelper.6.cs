@@ -15,6 +15,40 @@ namespace WeldeVan
     {
         #region DigiSign API
 
+        private string _DigiSign_apiBaseUrl => ServiceUrl.Map("https://api.digisign.org");
+
+        /// <summary>
+        /// Stores the API key and secret and gets the access token that every DigiSign call sends.
+        /// </summary>
+        public void DigiSign_Set(string apiKey, string secretKey)
+        {
+            _apiKeyDigisign = apiKey;
+            _secretKey = secretKey;
+            _http = new HttpClient();
+            _accessToken = null;
+            HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, _DigiSign_apiBaseUrl + "/api/auth-token")
+            {
+                Content = new StringContent(JsonSerializer.Serialize(new { accessKey = _apiKeyDigisign, secretKey = _secretKey }), Encoding.UTF8, "application/json")
+            };
+            HttpResponseMessage response = _http.SendAsync(request).GetAwaiter().GetResult();
+            response.EnsureSuccessStatusCode();
+            using (JsonDocument doc = JsonDocument.Parse(response.Content.ReadAsStringAsync().GetAwaiter().GetResult()))
+                _accessToken = doc.RootElement.GetProperty("token").GetString();
+        }
+
+        private string DigiSign_Serialize(object value)
+        {
+            return JsonSerializer.Serialize(value);
+        }
+
+        private string DigiSign_SendRequest(HttpRequestMessage request)
+        {
+            if (!string.IsNullOrEmpty(_accessToken))
+                request.Headers.Add("Authorization", "Bearer " + _accessToken);
+            HttpResponseMessage response = this._http.SendAsync(request).GetAwaiter().GetResult();
+            return response.Content.ReadAsStringAsync().GetAwaiter().GetResult();
+        }
+
         /// <summary>
         /// Attaches a previously uploaded file to the envelope and returns the raw response text
         /// from DigiSign_SendRequest.
@@ -258,7 +292,7 @@ namespace WeldeVan
 
             EndpointAddress ep = null;
 
-            ep = new EndpointAddress("https://api.mygls." + GLS_Domena + "/ParcelService.svc/soap");
+            ep = new EndpointAddress(ServiceUrl.Map("https://api.mygls." + GLS_Domena + "/ParcelService.svc/soap"));
 
             // The enlarged quotas let responses carrying label documents of up to about 10 MB be
             // received.
@@ -278,8 +312,11 @@ namespace WeldeVan
                 MaxBufferPoolSize = 10000000
             };
             basicHttpBinding.MaxReceivedMessageSize = 10000000;
-            // Transport security requires the https endpoint built above.
-            basicHttpBinding.Security.Mode = BasicHttpSecurityMode.Transport;
+            // Transport security for an https endpoint.
+            if (ep.Uri.Scheme == "https")
+            {
+                basicHttpBinding.Security.Mode = BasicHttpSecurityMode.Transport;
+            }
 
             // This setting is process-wide, so it also changes TLS for every other connection in
             // the AppDomain.
@@ -365,7 +402,7 @@ namespace WeldeVan
                     Street = getNodeValue(doc, nodeparcel, "PA_Street", ""),
                     ZipCode = getNodeValue(doc, nodeparcel, "PA_ZipCode", "")
                 };
-                string pickupdatestr = getNodeValue(doc, nodeparcel, "PA_ZipCode", "");
+                string pickupdatestr = getNodeValue(doc, nodeparcel, "PickupDate", "");
                 if (!string.IsNullOrEmpty(pickupdatestr))
                 {
                     DateTime pickupdate;

@@ -110,7 +110,7 @@ namespace WeldeVan
             };
             using var content = new FormUrlEncodedContent(parameters);
             content.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue("application/x-www-form-urlencoded");
-            var tokenResponse = http.PostAsync("https://identity.alza.cz/connect/token", content).GetAwaiter().GetResult();
+            var tokenResponse = http.PostAsync(ServiceUrl.Map("https://identity.alza.cz/connect/token"), content).GetAwaiter().GetResult();
             var tokenBody = tokenResponse.Content.ReadAsStringAsync().GetAwaiter().GetResult();
             // On failure LastError holds the status and response body, and "" is returned instead
             // of a token.
@@ -129,7 +129,7 @@ namespace WeldeVan
         {
             using var http = new HttpClient();
             http.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", token);
-            var response = http.GetAsync("https://portalapi.alza.cz/v2/orders/unshipped").GetAwaiter().GetResult();
+            var response = http.GetAsync(ServiceUrl.Map("https://portalapi.alza.cz/v2/orders/unshipped")).GetAwaiter().GetResult();
             // Unlike AlzaToken, a non-success status throws HttpRequestException here, and
             // LastError is not set.
             response.EnsureSuccessStatusCode();
@@ -380,7 +380,7 @@ namespace WeldeVan
 
         public string SendSms(string phoneNumber, string message)
         {
-            string baseUrl = "https://joinjoaomgcd.appspot.com/_ah/api/messaging/v1/sendPush";
+            string baseUrl = ServiceUrl.Map("https://joinjoaomgcd.appspot.com/_ah/api/messaging/v1/sendPush");
             // Every parameter is escaped with Uri.EscapeDataString, so spaces, "+" and diacritics
             // in the message and number are sent intact.
             string get =
@@ -413,10 +413,10 @@ namespace WeldeVan
             string baseUrl;
             // The sandbox address is the default. The production address is used only when
             // WeDoSandBox is false.
-            baseUrl = "https://api.onedelivery.tech.allegrosandbox.pl/";
+            baseUrl = ServiceUrl.Map("https://api.onedelivery.tech.allegrosandbox.pl/");
             if (WeDoSandBox == false)
             {
-                baseUrl = "https://api.onedelivery.tech/";
+                baseUrl = ServiceUrl.Map("https://api.onedelivery.tech/");
             }
             // A token is requested only when none is held yet. An existing WeDoApiKey is reused as
             // it is.
@@ -472,7 +472,7 @@ namespace WeldeVan
             var content = new StringContent(credentialsJson, Encoding.UTF8,
                "application/vnd.onedelivery.public.v1+json");
 
-            HttpResponseMessage response = hc.PostAsync("https://api.onedelivery.tech/parcels/auth/token", content).Result;
+            HttpResponseMessage response = hc.PostAsync(ServiceUrl.Map((WeDoSandBox ? "https://api.onedelivery.tech.allegrosandbox.pl/" : "https://api.onedelivery.tech/") + "parcels/auth/token"), content).Result;
 
             // 2. Převedeme obsah odpovědi na řetězec
             string jsonResponse = response.Content.ReadAsStringAsync().Result;
@@ -698,9 +698,7 @@ namespace WeldeVan
             var content = new StringContent(body, Encoding.UTF8, "application/vnd.onedelivery.public.v1+json");
             try
             {
-                // The leading "/" resolves against the host root of BaseAddress. With the base
-                // addresses used here, that gives the same path as "parcels/shipments/labels".
-                var resp = _http.PostAsync("/parcels/shipments/labels", content).GetAwaiter().GetResult();
+                var resp = _http.PostAsync("parcels/shipments/labels", content).GetAwaiter().GetResult();
                 if (!resp.IsSuccessStatusCode)
                 {
                     string msg = resp.Content.ReadAsStringAsync().GetAwaiter().GetResult();

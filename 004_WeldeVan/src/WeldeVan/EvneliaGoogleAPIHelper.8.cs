@@ -24,7 +24,6 @@ using Google.Apis.Sheets.v4.Data;
 using System.Security.Cryptography;
 using Microsoft.VisualBasic;
 using Google.Apis.Requests;
-using Google.Apis.Storage.v1.Data;
 using Microsoft.VisualBasic.CompilerServices;
 using Google.Apis.Auth;
 using Microsoft.VisualBasic.FileIO;
@@ -68,9 +67,7 @@ namespace WeldeVan
             //Adresa serveru
             EndpointAddress address = null;
 
-            // The endpoint is fixed, so the https check below always takes the Transport branch.
-            // The check only matters if this address is ever made configurable.
-            address = new EndpointAddress("https://www.zasilkovna.cz/api/soap");
+            address = new EndpointAddress(ServiceUrl.Map("https://www.zasilkovna.cz/api/soap"));
 
             //BasicHttpBinding pro prostý přenos informací
             BasicHttpBinding binding = new BasicHttpBinding

@@ -135,9 +135,8 @@ namespace WeldeVan
                     file = parent;
                 }
                 folders.Add(folder);
-                // On .NET Framework under Windows, Path.Combine joins with a backslash, the
-                // separator FindFile splits on.
-                return folders.Aggregate((current, next) => Path.Combine(current, next));
+                // Joined with a backslash, the separator FindFile splits on (on every system).
+                return folders.Aggregate((current, next) => current + "\\" + next);
             }
 
         }
@@ -391,32 +390,6 @@ namespace WeldeVan
 
         }
         /// <summary>
-        /// Výpis množiny funkcí pomocí techa DiscoveryService
-        /// </summary>
-        /// <returns></returns>
-        public string DiscoveryServiceList()
-        {
-            Google.Apis.Discovery.v1.DiscoveryService service = new Google.Apis.Discovery.v1.DiscoveryService(new BaseClientService.Initializer()
-            {
-                ApplicationName = EvneliaGoogleAPIHelper.MyApplicationName,
-                ApiKey = "YOUR_API_KEY"
-            });
-            StringBuilder builder = new StringBuilder();
-            builder.AppendLine("Executing a list request...");
-            var result = service.Apis.List().Execute();
-            if (result.Items != null)
-            {
-                foreach (var api in result.Items)
-                {
-                    builder.AppendLine(api.Id + " - " + api.Title);
-                }
-            }
-
-            return builder.ToString();
-
-
-        }
-        /// <summary>
         /// LastProgress is static, so all instances share it and the last report wins, e.g.
         /// "Downloading 262144".
         /// </summary>
@@ -587,23 +560,14 @@ namespace WeldeVan
                 .Replace("=", "");
         }
         /// <summary>
-        /// Serialises the message to MIME text without sending it. It creates the non-public
-        /// System.Net.Mail.MailWriter over a memory stream and invokes the non-public
-        /// MailMessage.Send(MailWriter, bool, bool). These members are not public API, so on a
-        /// runtime where their shape differs, these reflection calls throw.
+        /// Serialises the message to MIME text without sending it (through MimeKit, which also
+        /// runs on Mono, where the framework's internal MailWriter does not exist).
         /// </summary>
         string ToEml(System.Net.Mail.MailMessage mail)
         {
             MemoryStream memoryStream = new MemoryStream();
 
-            // get a reference to the internal MailWriter class
-            var mailWriterType = typeof(System.Net.Mail.SmtpClient).Assembly.GetType("System.Net.Mail.MailWriter");
-            object mailWriter = Activator.CreateInstance(mailWriterType, BindingFlags.Instance | BindingFlags.NonPublic, null,
-                                                       new object[] { memoryStream }, null);
-
-            // call the internal Send() method that takes a MailWriter
-            mail.GetType().InvokeMember("Send", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.InvokeMethod,
-                                        null, mail, new object[] { mailWriter, true, true });
+            MimeKit.MimeMessage.CreateFromMailMessage(mail).WriteTo(memoryStream);
 
             // memoryStream now contains email content
             string text = Encoding.UTF8.GetString(memoryStream.ToArray());
@@ -747,7 +711,7 @@ namespace WeldeVan
             {
                 httpClient.DefaultRequestHeaders.Add("User-Agent", "MyTranslator/1.0");
                 // The key travels in the query string.
-                var url = $"https://translation.googleapis.com/language/translate/v2?key={apiKey}";
+                var url = ServiceUrl.Map($"https://translation.googleapis.com/language/translate/v2?key={apiKey}");
 
                 var json = new JObject
                 {
@@ -1022,6 +986,18 @@ namespace WeldeVan
             return builder.ToString();
            
 
+        }
+
+        private static void OpenSpreadsheetInBrowser(string spreadsheetId)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(ServiceUrl.Map("https://docs.google.com/spreadsheets/d/" + spreadsheetId));
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                // No browser on this machine: the address is still returned in the File element.
+            }
         }
         /// <summary>
         /// Reads a ';'-separated CSV in which quoted fields may hold ';', doubled quotes and line

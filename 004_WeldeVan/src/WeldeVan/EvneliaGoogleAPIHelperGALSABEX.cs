@@ -32,9 +32,9 @@ namespace WeldeVan {
                 // This exact key value switches every GALSABEX call to the test endpoint. Any other
                 // key, including an empty one, goes to production.
                 if(GALSABEX_ApiKey=="GALSABEX_TEST_API_KEY") {
-                    return "https://geoapi-test.galsabex.cz/v1";
+                    return ServiceUrl.Map("https://geoapi-test.galsabex.cz/v1");
                 }
-                return "https://geoapi.galsabex.cz/v1";
+                return ServiceUrl.Map("https://geoapi.galsabex.cz/v1");
             }
         }
 

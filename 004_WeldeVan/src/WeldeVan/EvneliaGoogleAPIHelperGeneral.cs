@@ -46,9 +46,9 @@ namespace WeldeVan {
         private int gls_clientNumber;
         private string _apiKeyJoinSMS;
         private string _deviceIdJoinSMS;
-        private static readonly Dictionary<string,File> files;
-        public static string Folder;
-        public static string Shortcut;
+        private static readonly Dictionary<string,File> files = new Dictionary<string,File>();
+        public static string Folder = "application/vnd.google-apps.folder";
+        public static string Shortcut = "application/vnd.google-apps.shortcut";
         public static string LastProgress;
         public static string MyApplicationName;
 
@@ -109,9 +109,9 @@ namespace WeldeVan {
             // A country filter is applied only together with a service type. When service_type is
             // empty, nothing is requested, json stays empty and the method returns "".
             if(!string.IsNullOrEmpty(service_type) && !string.IsNullOrEmpty(country)) {
-                json=BalikoBot_Downloader("https://apiv2.balikobot.cz/"+dopravce+"/branches/service/"+service_type+"/country/"+country);
+                json=BalikoBot_Downloader(ServiceUrl.Map("https://apiv2.balikobot.cz/"+dopravce+"/branches/service/"+service_type+"/country/"+country));
             } else if(!string.IsNullOrEmpty(service_type)) {
-                json=BalikoBot_Downloader("https://apiv2.balikobot.cz/"+dopravce+"/branches/service/"+service_type);
+                json=BalikoBot_Downloader(ServiceUrl.Map("https://apiv2.balikobot.cz/"+dopravce+"/branches/service/"+service_type));
             }
             if(string.IsNullOrEmpty(json)) {
                 return "";
@@ -153,7 +153,7 @@ namespace WeldeVan {
         }
 
         public string BalikoBot_Services(string dopravce) {
-            string json=BalikoBot_Downloader("https://apiv2.balikobot.cz/"+dopravce+"/services");
+            string json=BalikoBot_Downloader(ServiceUrl.Map("https://apiv2.balikobot.cz/"+dopravce+"/services"));
             if(string.IsNullOrEmpty(json)) {
                 return "";
             }
@@ -204,7 +204,7 @@ namespace WeldeVan {
             requestObj.Add("id",arrIds);
 
             string jsonRequest=requestObj.ToString();
-            string response=BalikoBot_Downloader("https://apiv2.balikobot.cz/v2/"+cdopravce+"/track",jsonRequest);
+            string response=BalikoBot_Downloader(ServiceUrl.Map("https://apiv2.balikobot.cz/v2/"+cdopravce+"/track"),jsonRequest);
             if(string.IsNullOrEmpty(response)) {
                 return "";
             }
@@ -234,7 +234,7 @@ namespace WeldeVan {
             string jsonRequest=requestObj.ToString();
             // This call and the drop and add calls use the api.balikobot.cz host without "v2",
             // while branches, services and track use apiv2.
-            string response=BalikoBot_Downloader("https://api.balikobot.cz/"+cdopravce+"/labels",jsonRequest);
+            string response=BalikoBot_Downloader(ServiceUrl.Map("https://api.balikobot.cz/"+cdopravce+"/labels"),jsonRequest);
             if(string.IsNullOrEmpty(response)) {
                 return "";
             }
@@ -278,7 +278,7 @@ namespace WeldeVan {
                 jsonWriter.WriteEndObject();
                 jsonWriter.Flush();
             }
-            string response=BalikoBot_Downloader("https://api.balikobot.cz/"+cdopravce+"/drop",stringBuilder.ToString());
+            string response=BalikoBot_Downloader(ServiceUrl.Map("https://api.balikobot.cz/"+cdopravce+"/drop"),stringBuilder.ToString());
             if(string.IsNullOrEmpty(response)) {
                 return "";
             }
@@ -438,7 +438,7 @@ namespace WeldeVan {
             }
 
 
-            string response=BalikoBot_Downloader("https://api.balikobot.cz/"+cdopravce+"/add",stringBuilder.ToString());
+            string response=BalikoBot_Downloader(ServiceUrl.Map("https://api.balikobot.cz/"+cdopravce+"/add"),stringBuilder.ToString());
 
             if(ldebug) {
                 System.IO.File.WriteAllText(@"c:\tmp\balikobotresponse.json",response);

@@ -207,7 +207,7 @@ namespace WeldeVan
 			parameter += "&type=" + Uri.EscapeDataString(type.ToString());
 			if (!string.IsNullOrEmpty(ctype))
 			{
-				parameter += "&type=" + Uri.EscapeDataString(ctype);
+				parameter += "&ctype=" + Uri.EscapeDataString(ctype);
 			}
 			HttpWebResponse response;
 			try

@@ -18,9 +18,9 @@ namespace WeldeVan
 			get
 			{
 				if (PPL_Test)
-					return "https://api-dev.dhl.com/ecs/ppl/myapi2";
+					return ServiceUrl.Map("https://api-dev.dhl.com/ecs/ppl/myapi2");
 				else
-					return "https://api.dhl.com/ecs/ppl/myapi2";
+					return ServiceUrl.Map("https://api.dhl.com/ecs/ppl/myapi2");
 			}
 		}
 

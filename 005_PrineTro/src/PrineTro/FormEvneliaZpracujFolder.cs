@@ -441,7 +441,7 @@ select iadresakey as ialiaskey,'adresa' as calias,'F' as ctyp,adresa.cemailupom,
                         if (
 PVStatic.SqlConnector.AddNewAttachmenttoSql
 (idkey, "cis_udalosti", filename, PVStatic.SqlConnector.UzivatelID, "attachment",
-Globals.ThisAddIn.Kelconnector.SqldatabaseDoc, "gAttachment", ref zid)
+Globals.ThisAddIn.Kelconnector.SqldatabaseDoc, "gAttachment", out zid)
                            )
                         {
                             // SaveToAttachMN runs only when the insert returns an id above zero. A

@@ -5,6 +5,8 @@ using Microsoft.Office.Interop.Outlook;
 
 namespace PrineTro
 {
+    public enum MailKomu { Mail, MailCC, MailBCC }
+
     public partial class FormMaily : System.Windows.Forms.Form
     {
         private DataTable dtKontakty;

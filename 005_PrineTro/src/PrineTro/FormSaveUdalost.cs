@@ -302,7 +302,7 @@ namespace PrineTro
                         int ipripruh = 0;
                         //Uložení do databáze EvneliaSql
                         if (PVStatic.SqlConnector.AddNewAttachmenttoSql(udalid, "cis_udalosti", s, PVStatic.SqlConnector.UzivatelID, "attachment",
-                            Globals.ThisAddIn.Kelconnector.SqldatabaseDoc, "gattachment", ref ipripruh))
+                            Globals.ThisAddIn.Kelconnector.SqldatabaseDoc, "gattachment", out ipripruh))
                         {
                             // The stored attachment key is passed back through ipripruh. Only a
                             // positive key is recorded against the mail attachments.

@@ -35,7 +35,7 @@ namespace PrineTro
                         return "MSG";
                     case OlSaveAsType.olRTF:
                         return "RTF";
-                    case OlSaveAsType.olDOC:
+                    case OlSaveAsType.olDoc:
                         return "DOC";
                     case OlSaveAsType.olTXT:
                         return "TXT";

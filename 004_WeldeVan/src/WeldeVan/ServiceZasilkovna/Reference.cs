@@ -1,4 +1,4 @@
-namespace BelmeVex.ServiceZasilkovna {
+namespace WeldeVan.ServiceZasilkovna {
     using System.Xml.Serialization;
     
     
