@@ -1798,7 +1798,7 @@ namespace PVConnectorLib
 	          if (o== null || o.ToString()=="")
 	          {
 		        this.InsertRow(cdat+"keys", "keyname,value",  String.Format("'{1}',{0}",npocet,EscapeSqlString(ctablename))); 
-		        iKey  = 1;
+		        iKey  = 0;
              }
 	          else
 	          {

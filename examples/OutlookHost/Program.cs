@@ -51,7 +51,7 @@ static class Program
         AddFolders(folders.Nodes, app.Session.Folders);
         folders.ExpandAll();
         folders.AfterSelect += (s, e) => { explorer.CurrentFolder = (Outlook.MAPIFolder)e.Node.Tag; showFolder(); };
-        mails.ItemActivate += (s, e) => Open((Outlook.MailItem)mails.SelectedItems[0].Tag, readRibbon);
+        mails.ItemActivate += (s, e) => { if (mails.SelectedItems.Count > 0) Open((Outlook.MailItem)mails.SelectedItems[0].Tag, readRibbon); };
         form.Activated += (s, e) => showFolder();
         form.Controls.Add(mails);
         form.Controls.Add(folders);

@@ -91,7 +91,7 @@ public sealed class Session : IDisposable
         if (!Databases.Exists(name))
             throw new SqlError(911, $"Database '{name}' does not exist. Make sure that the name is entered correctly.");
         if (db != null && name.Equals(Database, StringComparison.OrdinalIgnoreCase) && version == Databases.Version) return;
-        if (InTransaction) throw new SqlError(3902, "USE of another database is not supported inside a transaction.");
+        if (InTransaction) throw new SqlError(50000, "The stand-in cannot change the database inside a transaction.");
         db?.Dispose();
         version = Databases.Version;
         db = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = Databases.File(name), Pooling = false }.ToString());
@@ -214,7 +214,7 @@ public sealed class Session : IDisposable
             var s = schema.Rows[i];
             var name = names[i];
             var table = s["BaseTableName"] as string;
-            var declared = s["BaseColumnName"] is string column && table != null ? Declared(s["BaseSchemaName"] as string, table, column) : null;
+            var declared = s["BaseColumnName"] is string column && table != null ? Declared(s["BaseCatalogName"] as string, table, column) : null;
             var c = FromType(declared ?? hints.GetValueOrDefault(name)) ?? Infer(rows.Select(r => r[i]));
             c.Name = declared == null && (name.Contains('(') || name.Contains(' ')) ? "" : name;
             c.Table = table;
@@ -476,7 +476,8 @@ public sealed class Session : IDisposable
                 return new SqlError(547, $"The {verb} statement conflicted with the CHECK constraint. The conflict occurred in database \"{database}\".");
         }
         if ((m = Regex.Match(text, @"no such table: (?:\w+\.)?([\w.]+)")).Success) return new SqlError(208, $"Invalid object name '{m.Groups[1].Value}'.");
-        if ((m = Regex.Match(text, @"no such column: ([\w.]+)")).Success) return new SqlError(207, $"Invalid column name '{m.Groups[1].Value}'.");
+        if ((m = Regex.Match(text, @"(?:no such column:|has no column named) ([\w.]+)")).Success) return new SqlError(207, $"Invalid column name '{m.Groups[1].Value}'.");
+        if ((m = Regex.Match(text, @"(?:table|index) (\S+) already exists")).Success) return new SqlError(2714, $"There is already an object named '{m.Groups[1].Value}' in the database.");
         if ((m = Regex.Match(text, @"near ""(.*)"": syntax error")).Success) return new SqlError(102, $"Incorrect syntax near '{m.Groups[1].Value}'.", 15);
         return new SqlError(50000, text);
     }

@@ -30,7 +30,7 @@ public sealed class Galsabex : IService
                 case ["v1", "shipments"] when request.Method == "POST": Create(request, customers); break;
                 case ["v1", "parcels"]:
                     DateTime from = DateTime.Parse(request.Query("from")), to = DateTime.Parse(request.Query("to")).AddDays(1);
-                    request.Json(200, Data.Array(Data.Folder(h, "parcels").Where(x => (DateTime)x["createdAt"] >= from && (DateTime)x["createdAt"] < to)));
+                    request.Json(200, Data.Array(Data.Folder(h, "parcels").Where(x => DateTime.Parse((string)x["createdAt"]) is var c && c >= from && c < to)));
                     break;
                 case ["v1", "parcels", "tracking"]:
                     var numbers = request.JsonBody["parcels"].AsArray().Select(x => x is JsonObject o ? (string)o["parcelsNo"] : (string)x).Distinct();

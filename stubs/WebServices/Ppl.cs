@@ -54,7 +54,7 @@ public sealed class Ppl : IService
                     break;
                 case ["shipment"]:
                     DateTime from = DateTime.Parse(request.Query("dateFrom")).ToUniversalTime(), to = DateTime.Parse(request.Query("dateTo")).ToUniversalTime();
-                    var list = Data.Folder(h, "shipments").Where(s => (DateTime)s["created"] >= from && (DateTime)s["created"] <= to)
+                    var list = Data.Folder(h, "shipments").Where(s => DateTime.Parse((string)s["created"]).ToUniversalTime() is var c && c >= from && c <= to)
                         .Skip(int.Parse(request.Query("offset") ?? "0")).Take(int.Parse(request.Query("limit") ?? "100"))
                         .Select(s => (JsonNode)new JsonObject { ["shipmentNumber"] = s["shipmentNumber"].DeepClone(), ["lastUpdateDate"] = s["created"].DeepClone(), ["shipmentState"] = "DataReceived" });
                     request.Json(200, new JsonArray(list.ToArray()));

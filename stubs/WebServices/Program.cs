@@ -4,9 +4,13 @@
 // Records that only the API's owner makes (registered companies, accounts, e-shop orders, code lists)
 // are put in by a test through /host/_data/key (PUT a JSON value, GET it back, or GET a folder as an array).
 using System.Collections.Concurrent;
-using System.Net;
 using System.Text;
+using System.Text.Encodings.Web;
+using System.Text.Json;
 using System.Text.Json.Nodes;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Http;
 
 namespace WebServices;
 
@@ -18,12 +22,12 @@ public interface IService
 
 public sealed class Request
 {
-    public HttpListenerContext Context;
+    public HttpContext Context;
     public string Host;        // first path segment, e.g. "ares.gov.cz"
     public string Path;        // the rest, starting with "/"
-    public string Method => Context.Request.HttpMethod;
-    public string Query(string name) => Context.Request.QueryString[name];
-    public string Header(string name) => Context.Request.Headers[name];
+    public string Method => Context.Request.Method;
+    public string Query(string name) => Context.Request.Query.TryGetValue(name, out var v) ? v.ToString() : null;
+    public string Header(string name) => Context.Request.Headers.TryGetValue(name, out var v) ? v.ToString() : null;
     public byte[] BodyBytes;
     public string Body => Encoding.UTF8.GetString(BodyBytes);
 
@@ -33,18 +37,25 @@ public sealed class Request
         r.StatusCode = status;
         r.ContentType = contentType;
         foreach (var (k, v) in headers) r.Headers[k] = v;
-        r.ContentLength64 = body.Length;
-        r.OutputStream.Write(body);
-        r.Close();
+        r.ContentLength = body.Length;
+        if (body.Length > 0) r.Body.Write(body);
     }
     public void Reply(int status, string contentType, string body, params (string, string)[] headers) =>
         Reply(status, contentType, Encoding.UTF8.GetBytes(body), headers);
     public void Json(int status, string json) => Reply(status, "application/json; charset=utf-8", json);
     public void Json(int status, JsonNode json, params (string, string)[] headers) =>
-        Reply(status, "application/json; charset=utf-8", json?.ToJsonString() ?? "null", headers);
-    public JsonNode JsonBody => JsonNode.Parse(Body);
+        Reply(status, "application/json; charset=utf-8", json?.ToJsonString(Plain) ?? "null", headers);
+    static readonly JsonSerializerOptions Plain = new() { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
+    // Read as a lenient server does: a name sent twice in one object keeps its last value.
+    public JsonNode JsonBody => Node(JsonDocument.Parse(BodyBytes).RootElement);
+    static JsonNode Node(JsonElement e) => e.ValueKind switch
+    {
+        JsonValueKind.Object => e.EnumerateObject().Aggregate(new JsonObject(), (o, p) => { o[p.Name] = Node(p.Value); return o; }),
+        JsonValueKind.Array => new JsonArray(e.EnumerateArray().Select(Node).ToArray()),
+        _ => JsonValue.Create(e),
+    };
     // This server's own address of a path on the same host, for URLs an API hands back (label links).
-    public string Self(string path) => $"http://{Context.Request.Url.Authority}/{Host}{path}";
+    public string Self(string path) => $"http://{Context.Request.Host}/{Host}{path}";
     public string Form(string name) => System.Web.HttpUtility.ParseQueryString(Body)[name];
     public string Bearer => Header("Authorization") is string a && a.StartsWith("Bearer ") ? a.Substring(7) : null;
     public (string User, string Password) Basic()
@@ -67,7 +78,7 @@ public static class Data
     public static bool Remove(string host, string key) => items.TryRemove(host + "/" + key, out _);
     public static List<JsonNode> Folder(string host, string folder) =>
         items.Where(kv => kv.Key.StartsWith(host + "/" + folder + "/") && kv.Key.IndexOf('/', host.Length + folder.Length + 2) < 0)
-            .OrderBy(kv => kv.Value?["_seq"]?.GetValue<long>() ?? 0).ThenBy(kv => kv.Key, StringComparer.Ordinal)
+            .OrderBy(kv => (kv.Value as JsonObject)?["_seq"]?.GetValue<long>() ?? 0).ThenBy(kv => kv.Key, StringComparer.Ordinal)
             .Select(kv => kv.Value).ToList();
     public static IEnumerable<string> Keys(string host, string prefix) =>
         items.Keys.Where(k => k.StartsWith(host + "/" + prefix)).Select(k => k.Substring(host.Length + 1));
@@ -113,38 +124,38 @@ public static class Data
 
 public static class Program
 {
-    public static string DataDir;
-
+    // args: the port (a further argument, once a data folder, is not used: what the services keep lives in
+    // memory). Kestrel, because the helpers under Mono send a body-less POST without Content-Length.
     public static void Main(string[] args)
     {
         int port = int.Parse(args[0]);
-        DataDir = args.Length > 1 ? args[1] : System.IO.Path.Combine(System.IO.Path.GetTempPath(), "evnelia-web");
-        Directory.CreateDirectory(DataDir);
         var services = typeof(IService).Assembly.GetTypes()
             .Where(t => typeof(IService).IsAssignableFrom(t) && !t.IsInterface && !t.IsAbstract)
             .Select(t => (IService)Activator.CreateInstance(t)).ToList();
-        var listener = new HttpListener();
-        listener.Prefixes.Add($"http://127.0.0.1:{port}/");
-        listener.Start();
-        Console.WriteLine($"WebServices listening on 127.0.0.1:{port}");
-        while (true)
+        var builder = WebApplication.CreateSlimBuilder();
+        builder.WebHost.UseUrls($"http://127.0.0.1:{port}").ConfigureKestrel(k => k.AllowSynchronousIO = true);
+        var app = builder.Build();
+        app.Run(async ctx =>
         {
-            var ctx = listener.GetContext();
-            ThreadPool.QueueUserWorkItem(_ => Serve(ctx, services));
-        }
+            var ms = new MemoryStream();
+            await ctx.Request.Body.CopyToAsync(ms);
+            Serve(ctx, ms.ToArray(), services);
+        });
+        Console.WriteLine($"WebServices listening on 127.0.0.1:{port}");
+        app.Run();
     }
 
-    static void Serve(HttpListenerContext ctx, List<IService> services)
+    static void Serve(HttpContext ctx, byte[] body, List<IService> services)
     {
-        var raw = ctx.Request.Url.AbsolutePath.TrimStart('/');
+        var raw = ctx.Request.Path.Value.TrimStart('/');
         int slash = raw.IndexOf('/');
         var req = new Request
         {
             Context = ctx,
             Host = slash < 0 ? raw : raw.Substring(0, slash),
             Path = slash < 0 ? "/" : raw.Substring(slash),
+            BodyBytes = body,
         };
-        using (var ms = new MemoryStream()) { ctx.Request.InputStream.CopyTo(ms); req.BodyBytes = ms.ToArray(); }
         try
         {
             if (req.Path.StartsWith("/_data/")) { Data.Admin(req, req.Path.Substring(7)); return; }
@@ -155,7 +166,7 @@ public static class Program
         catch (Exception e)
         {
             Console.Error.WriteLine(e);
-            try { req.Reply(500, "text/plain", e.Message); } catch { }
+            if (!ctx.Response.HasStarted) req.Reply(500, "text/plain", e.Message);
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using System.IO;
+using System.Runtime.CompilerServices;
 using System.Text.RegularExpressions;
 using PVConnectorLib;
 using Xunit;
@@ -12,7 +13,7 @@ namespace Evnelia.Tests
     public static class SqlFixture
     {
         public static string Server => "127.0.0.1," + (Environment.GetEnvironmentVariable("EVNELIA_SQL_PORT") ?? "14330");
-        static readonly Lazy<bool> schema = new Lazy<bool>(LoadSchema);
+        static readonly Lazy<bool> schema = new Lazy<bool>(() => LoadSchema());
 
         public static PVSQLConnector Connector(string database = "KELOCCS")
         {
@@ -22,16 +23,14 @@ namespace Evnelia.Tests
             return connector;
         }
 
-        static bool LoadSchema()
+        static bool LoadSchema([CallerFilePath] string source = "")
         {
             using (var c = new SqlConnection($"Data Source={Server};Initial Catalog=master;User ID=sa;Password=evnelia"))
             {
                 c.Open();
                 try { new SqlCommand("USE KELOCCS", c).ExecuteNonQuery(); return true; }
                 catch (SqlException) { }
-                var dir = AppDomain.CurrentDomain.BaseDirectory;
-                while (!Directory.Exists(Path.Combine(dir, "005_PrineTro"))) dir = Path.GetDirectoryName(dir);
-                var script = File.ReadAllText(Path.Combine(dir, "005_PrineTro", "sql", "schema.sql"));
+                var script = File.ReadAllText(Path.Combine(Path.GetDirectoryName(source), "..", "..", "005_PrineTro", "sql", "schema.sql"));
                 foreach (var batch in Regex.Split(script, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
                     if (batch.Trim() != "") new SqlCommand(batch, c).ExecuteNonQuery();
             }

@@ -297,9 +297,9 @@ namespace WeldeVan
             jsonWriter.WriteEndArray();
             jsonWriter.Flush();
             var cbody = sb.ToString();
-            System.IO.File.WriteAllText("c:\\tmp\\DPDrequest.json", cbody);
+            try { System.IO.File.WriteAllText("c:\\tmp\\DPDrequest.json", cbody); } catch { }
             string cAnswer = GALSABEX_Downloader("/shipments", cbody);
-            System.IO.File.WriteAllText("c:\\tmp\\DPDanswer.json", cAnswer);
+            try { System.IO.File.WriteAllText("c:\\tmp\\DPDanswer.json", cAnswer); } catch { }
             // LastError is set by the download call. On any error the caller gets an empty string
             // instead of XML.
             if (!String.IsNullOrEmpty(LastError))
@@ -431,7 +431,7 @@ namespace WeldeVan
                 };
             }
             string cbod = JsonConvert.SerializeObject(jsonWriteData, Newtonsoft.Json.Formatting.Indented);
-            System.IO.File.WriteAllText(@"c:\tmp\dpdlabelprintmoje.json", cbod);
+            try { System.IO.File.WriteAllText(@"c:\tmp\dpdlabelprintmoje.json", cbod); } catch { }
 
 
             // Výstupní soubor = {carovykod}.{typtisku}

@@ -225,7 +225,7 @@ namespace WeldeVan
 					
 				string json = sw.ToString();
 
-				System.IO.File.WriteAllText($@"c:\tmp\ppl{i}.json", json);
+				try { System.IO.File.WriteAllText($@"c:\tmp\ppl{i}.json", json); } catch { }
 				var content = new StringContent(json, Encoding.UTF8, "application/json");
 				var resp = http.PostAsync(PPL_URL + "/shipment/batch", content)
 							  .GetAwaiter().GetResult();

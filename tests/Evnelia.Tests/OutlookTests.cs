@@ -1,0 +1,223 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using PrineTro;
+using Xunit;
+using Office = Microsoft.Office.Core;
+using Outlook = Microsoft.Office.Interop.Outlook;
+
+namespace Evnelia.Tests
+{
+    /// <summary>005 Outlook add-in: its start (ThisAddIn as the VSTO runtime starts it) and the jobs that need no database.</summary>
+    public partial class OutlookTests : IDisposable
+    {
+        const string Key = @"Software\Rennedor Software\KELSQL\EvneliaOutlookAddIn\";
+        readonly Outlook.Application app = new Outlook.Application();
+        readonly Outlook.Explorer explorer;
+        readonly ThisAddIn addIn;
+
+        public OutlookTests()
+        {
+            explorer = app.Explorers.Add(app.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderInbox));
+            addIn = new ThisAddIn(app);
+            addIn.OnStartup();
+        }
+
+        readonly string ini = Path.Combine(Path.GetTempPath(), "keloc-" + Guid.NewGuid().ToString("N") + ".ini");
+
+        public void Dispose()
+        {
+            Registry.CurrentUser.DeleteSubKeyTree(Key + Environment.UserName, false);
+            File.Delete(ini);
+            foreach (Form left in Application.OpenForms.Cast<Form>().ToList()) left.Dispose();
+        }
+
+        /// <summary>The user's settings point at the SQL Server stand-in (INI file and registry, as the settings form saves them).</summary>
+        void Connect()
+        {
+            SqlFixture.Connector();
+            File.WriteAllText(ini, "[Connectstring]\r\nServer=" + SqlFixture.Server + "\r\nDatabase=KELSYS\r\n");
+            FenleVik.EvneliaSqLConnector k = addIn.Kelconnector;
+            k.Sqlinifile = ini; k.Sqllogin = "sa"; k.Sqlpassword = "evnelia"; k.Sqldatabase = "KELOCCS"; k.UzivatelID = 1;
+            k.WriteToRegistry(addIn.TaskUserName());
+        }
+
+        static void Click(Form form, string button) { ((Button)form.Controls.Find(button, true)[0]).PerformClick(); }
+
+        /// <summary>Runs an action; each modal window it opens (message box or dialog) is closed, and its text is returned.</summary>
+        static List<string> Boxes(Action action)
+        {
+            List<string> texts = new List<string>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        texts.Add(text != null ? (string)text.GetValue(box) : box.Text);
+                        box.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
+        }
+
+        /// <summary>Opens a dialog T with open() and runs work on it while it is shown; returns what Boxes returns for work
+        /// (the dialog's own title first when work showed a message box, since the dialog is closed with it).</summary>
+        static List<string> Dialog<T>(Action open, Action<T> work) where T : Form
+        {
+            List<string> texts = new List<string>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Tag == null);
+                    if (form == null) return;
+                    form.Tag = "shown";
+                    texts = Boxes(() => work(form));
+                    form.Close();
+                };
+                timer.Start();
+                open();
+            }
+            return texts;
+        }
+
+        Outlook.MailItem Mail(string from)
+        {
+            Outlook.MailItem mail = (Outlook.MailItem)app.CreateItem(Outlook.OlItemType.olMailItem);
+            mail.SenderEmailAddress = from;
+            mail.Subject = "Objednávka";
+            return mail;
+        }
+
+        [Fact]
+        public void Start_CreatesBothRibbonsAndThreeMenuButtons_EachOpensItsForm()
+        {
+            Assert.Equal(new[] { "Microsoft.Outlook.Mail.Compose", "Microsoft.Outlook.Mail.Read" }, addIn.CreateRibbonObjects().Select(r => r.RibbonType));
+            List<Office.CommandBarControl> buttons = explorer.CommandBars.ActiveMenuBar.Controls.Cast<Office.CommandBarControl>().ToList();
+            Assert.Equal(3, buttons.Count);
+
+            // No saved connection: the folder form refuses to open, as it does when the server cannot be reached.
+            Assert.Equal(new[] { "Nepodařilo se připojit k databázi EvneliaSQL!" }, Boxes(buttons[0].Execute));
+            Assert.Empty(Application.OpenForms.OfType<FormEvneliaZpracujFolder>());
+            buttons[1].Execute();
+            Application.OpenForms.OfType<FormSendZprava>().Single().Close();
+            Assert.Equal(new[] { "Nastavení EvneliaSQL připojení" }, Boxes(buttons[2].Execute));
+        }
+
+        [Fact]
+        public void ReadRibbonLoad_ShowsTheAgendaSavedForTheWindowsUser()
+        {
+            Registry.SetValue(@"HKEY_CURRENT_USER\" + Key + Environment.UserName, "Agenda", "Stavby Praha");
+            EvneliaRibbonOutlookMailRead read = addIn.CreateRibbonObjects().OfType<EvneliaRibbonOutlookMailRead>().Single();
+            read.PerformLoad();
+            Assert.Equal("Stavby Praha", read.labelAgenda.Label);
+        }
+
+        [Fact]
+        public void IsOdeslanyMail_OnlyForMailFromTheMailboxOwner()
+        {
+            app.Session.CurrentUser = Mail("").Recipients.Add("Obchod <obchod@evnelia.example>");
+            Assert.True(addIn.IsOdeslanyMail(Mail("OBCHOD@evnelia.example")));
+            Assert.False(addIn.IsOdeslanyMail(Mail("jan.novak@firma.example")));
+        }
+
+        [Fact]
+        public void O1_AddressSearch_RefusesFewerThanThreeCharacters()
+        {
+            EvneliaRibbonNewMail compose = addIn.CreateRibbonObjects().OfType<EvneliaRibbonNewMail>().Single();
+            Mail("").Display();
+            compose.editBoxHledej.Text = " ab ";
+            Assert.Equal(new[] { "Zadejte aspoň 3 znaky!" }, Boxes(compose.buttonHledej.PerformClick));
+        }
+
+        [Fact]
+        public void O1_FormMaily_TickedAddressesGoToToCcAndBccOnce_RowsWithoutAtAreDropped()
+        {
+            DataTable found = new DataTable("maily");
+            found.Columns.Add("lvyber", typeof(bool));
+            foreach (string c in new[] { "czkratka", "codberkid", "cfirma", "cobchnazev", "cobchadres", "cmail" }) found.Columns.Add(c);
+            foreach (string m in new[] { "a@firma.example", "b@firma.example", "bez adresy", "c@firma.example" })
+                found.Rows.Add(false, "FIRMA", null, "Firma", "Firma", "Praha", m);
+            Outlook.MailItem mail = Mail("");
+            FormMaily form = new FormMaily(found, mail);
+            form.Show();
+            Action<string, string> tickAndPress = (address, button) =>
+            {
+                found.Select("cmail='" + address + "'")[0]["lvyber"] = true;
+                ((Button)form.Controls.Find(button, true)[0]).PerformClick();
+            };
+            Assert.Equal(3, found.Rows.Count);
+            tickAndPress("a@firma.example", "buttonOk");
+            tickAndPress("b@firma.example", "buttonCC");
+            tickAndPress("c@firma.example", "buttonBCC");
+            ((Button)form.Controls.Find("buttonOk", true)[0]).PerformClick();
+            form.Close();
+
+            Assert.Equal(new[] { "a@firma.example" }, mail.Recipients.Cast<Outlook.Recipient>().Select(r => r.Address));
+            Assert.Equal("b@firma.example", mail.CC);
+            Assert.Equal("c@firma.example", mail.BCC);
+            Assert.Equal(0, found.Rows.Count);
+        }
+
+        [Fact]
+        public void O6_FolderForm_OpensOnTheExplorersFolder_ProcessingEndsAtTheLicenceCheck()
+        {
+            Connect();
+            explorer.CommandBars.ActiveMenuBar.Controls[1].Execute();
+            FormEvneliaZpracujFolder form = Application.OpenForms.OfType<FormEvneliaZpracujFolder>().Single();
+            Assert.Equal(@"\\Mailbox\Inbox", form.Controls.Find("textBoxFolderforWork", true)[0].Text);
+            form.Controls.Find("textBoxfolderBackup", true)[0].Text = @"\\Mailbox\Drafts";
+            List<string> boxes = Boxes(() => Click(form, "buttonZpracuj"));
+            form.Close();
+            Assert.StartsWith("Demo Outlook konektor", boxes.Single());
+        }
+
+        [Fact]
+        public void O2_SaveAsEvent_OpensOnTheMail_SaveEndsAtTheLicenceCheck()
+        {
+            Connect();
+            SqlFixture.Connector().ExecuteNonQuery("delete from adresa where iadresakey=901; insert into adresa (iadresakey,czkratka,cobchnazev,cmail,cemailupom) values (901,'NOVAK','Novák s.r.o.','jan.novak@firma.example','')");
+            Mail("jan.novak@firma.example").Display();
+            EvneliaRibbonOutlookMailRead read = addIn.CreateRibbonObjects().OfType<EvneliaRibbonOutlookMailRead>().Single();
+            List<string> boxes = Dialog<FormSaveUdalost>(read.buttonSavetoUdalost.PerformClick, form => Click(form, "buttonSave"));
+            // The sender's company is found and preselected, so the save gets as far as the licence check; then the form is closed.
+            Assert.Equal("Událost ()", boxes[0]);
+            Assert.StartsWith("Demo Outlook konektor", boxes[1]);
+        }
+
+        [Fact]
+        public void O8_ConnectionSettings_TestFindsTheUser_SavedSettingsConnectTheAddIn()
+        {
+            SqlFixture.Connector().ExecuteNonQuery("delete from uzivatel; insert into uzivatel (iuzivatelid,clogin) values (7,'sa')");
+            File.WriteAllText(ini, "[Connectstring]\r\nServer=" + SqlFixture.Server + "\r\nDatabase=KELSYS\r\n");
+            string userId = null;
+            List<string> boxes = Dialog<FormSetEvneliaSQL>(explorer.CommandBars.ActiveMenuBar.Controls[3].Execute, form =>
+            {
+                form.Controls.Find("textBoxConfigFile", true)[0].Text = ini;
+                form.Controls.Find("textBoxLogin", true)[0].Text = "sa";
+                form.Controls.Find("textBoxPassword", true)[0].Text = "evnelia";
+                form.Controls.Find("textBoxDatabase", true)[0].Text = "KELOCCS";
+                Click(form, "buttonToEvneliaSQL");
+                userId = form.Controls.Find("textBoxUzivatelID", true)[0].Text;
+                Click(form, "buttonSaveToRegister");
+            });
+            Assert.Equal("Připojení na server " + SqlFixture.Server + " a databázi KELOCCS bylo úspěšné.", boxes[1]);
+            Assert.Equal("7", userId);
+
+            addIn.InitConnector();
+            Assert.True(addIn.Sqlconnector.IsConnect);
+            Assert.Equal(new object[] { "KELOCCS", 7, "KELOCCS_Docs", "KELOCCS_Docs" },
+                new object[] { addIn.Sqlconnector.Database, addIn.Sqlconnector.UzivatelID, addIn.Sqlconnector.DatabaseAttachments, addIn.Kelconnector.SqldatabaseDoc });
+        }
+    }
+}
