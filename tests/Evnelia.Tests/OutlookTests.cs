@@ -50,7 +50,7 @@ namespace Evnelia.Tests
         static void Click(Form form, string button) { ((Button)form.Controls.Find(button, true)[0]).PerformClick(); }
 
         /// <summary>Runs an action; each modal window it opens (message box or dialog) is closed, and its text is returned.</summary>
-        static List<string> Boxes(Action action)
+        static List<string> Boxes(Action action, DialogResult answer = DialogResult.OK)
         {
             List<string> texts = new List<string>();
             using (Timer timer = new Timer { Interval = 50 })
@@ -61,7 +61,7 @@ namespace Evnelia.Tests
                     {
                         FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                         texts.Add(text != null ? (string)text.GetValue(box) : box.Text);
-                        box.DialogResult = DialogResult.OK;
+                        box.DialogResult = answer;
                     }
                 };
                 timer.Start();
@@ -218,6 +218,95 @@ namespace Evnelia.Tests
             Assert.True(addIn.Sqlconnector.IsConnect);
             Assert.Equal(new object[] { "KELOCCS", 7, "KELOCCS_Docs", "KELOCCS_Docs" },
                 new object[] { addIn.Sqlconnector.Database, addIn.Sqlconnector.UzivatelID, addIn.Sqlconnector.DatabaseAttachments, addIn.Kelconnector.SqldatabaseDoc });
+        }
+
+        [Fact]
+        public void O1_AddressSearch_FindsCompaniesBranchesAndContactsInTheAgenda()
+        {
+            Connect();
+            SqlFixture.Connector().ExecuteNonQuery("delete from adresa where iadresakey=911; delete from koncodbe where ikoncodbekey=911; delete from kontakt where ikontaktkey=911;"
+                + "insert into adresa (iadresakey,czkratka,cobchnazev,cobchadres,cobchmesto,cmail,cemailupom) values (911,'BETON','Betonarna Kladno','Hlavni 1','Kladno','obchod@beton.example','');"
+                + "insert into koncodbe (ikoncodbekey,czkratka,codberkid,cnazev,cadresa,cmesto,cemailupom) values (911,'BETON','PRAHA','Betonarna Praha','Na Kopci 2','Praha','praha@beton.example');"
+                + "insert into kontakt (ikontaktkey,czkratka,ckontaktid,ctitulpred,cjmeno,cprijmeni,ctitulza,cadresa,cmesto,cmail) values (911,'BETON','K1','Ing.','Petr','Betonar','','Hlavni 1','Kladno','petr@beton.example')");
+            EvneliaRibbonNewMail compose = addIn.CreateRibbonObjects().OfType<EvneliaRibbonNewMail>().Single();
+            Mail("").Display();
+            compose.editBoxHledej.Text = "beton";
+            compose.buttonHledej.PerformClick();
+            DataGridView grid = (DataGridView)Application.OpenForms.OfType<FormMaily>().Single().Controls.Find("dataGridViewMaily", true)[0];
+            Assert.Equal(new[] { "obchod@beton.example Betonarna Kladno Hlavni 1, Kladno", "petr@beton.example Betonarna Kladno Hlavni 1, Kladno", "praha@beton.example Betonarna Praha Na Kopci 2, Praha" },
+                ((DataView)grid.DataSource).Cast<DataRowView>().Select(r => string.Join(" ", new[] { "cmail", "cfirma", "cobchadres" }.Select(c => r[c].ToString().Trim()))));
+        }
+
+        [Fact]
+        public void O5_SwitchAgenda_ListsActiveCompanies_TheChoiceIsSavedForTheUser()
+        {
+            Connect();
+            SqlFixture.Connector("KELSYS").ExecuteNonQuery("delete from firmy where cdatabase<>'KELOCCS'; insert into firmy (cnazev,cdatabase,lsystem,laktivni) values ('Stavby Praha','KELSTAVBY',0,1); insert into firmy (cnazev,cdatabase,lsystem,laktivni) values ('Archiv','KELARCHIV',0,0)");
+            EvneliaRibbonOutlookMailRead read = addIn.CreateRibbonObjects().OfType<EvneliaRibbonOutlookMailRead>().Single();
+            read.buttonAgenda.PerformClick();
+            Assert.Equal(new[] { "KELOCCS", "Stavby Praha" }, read.dropDownAgenda.Items.Select(i => i.Label));
+            Assert.Equal("KELOCCS", read.dropDownAgenda.SelectedItem.Label);
+            Assert.True(read.dropDownAgenda.Visible && !read.labelAgenda.Visible);
+            read.dropDownAgenda.Select(1);
+            Assert.Equal("KELSTAVBY", addIn.Sqlconnector.Database);
+            Assert.Equal("KELSTAVBY", Registry.GetValue(@"HKEY_CURRENT_USER\" + Key + Environment.UserName, "Database", null));
+            read.PerformLoad();
+            Assert.Equal("Stavby Praha", read.labelAgenda.Label);
+        }
+
+        [Fact]
+        public void O7_BulkSend_SendsTheTemplateToEachAddressBetweenNotifications_LogsAndShortensTheList()
+        {
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "rozesilka-" + Guid.NewGuid().ToString("N"))).FullName;
+            string list = Path.Combine(dir, "maily.txt"), log = Path.Combine(dir, "log.txt"), template = Path.Combine(dir, "nabidka.oft");
+            File.WriteAllLines(list, new[] { "a@firma.example", "b@firma.example", "c@firma.example", "d@firma.example" });
+            File.WriteAllText(template, "Subject: Nabídka\r\nTo: predloha@evnelia.example\r\n\r\nDobrý den,\r\nposíláme nabídku.");
+            explorer.CommandBars.ActiveMenuBar.Controls[2].Execute();
+            FormSendZprava form = Application.OpenForms.OfType<FormSendZprava>().Single();
+            Action<string, string> set = (name, text) => form.Controls.Find(name, true)[0].Text = text;
+            set("textBoxSablona", template); set("textBoxFileWithMail", list); set("textBoxLog", log); set("textBoxMailNotifikace", "obchod@evnelia.example");
+            ((NumericUpDown)form.Controls.Find("numericUpDownSekat", true)[0]).Value = 3;
+            ((NumericUpDown)form.Controls.Find("numericUpDownPauza", true)[0]).Value = 0;
+            ((RadioButton)form.Controls.Find("radioButtonSend", true)[0]).Checked = true;
+            FieldInfo running = typeof(FormSendZprava).GetField("lrun", BindingFlags.NonPublic | BindingFlags.Static);
+            List<string> boxes = Boxes(() =>
+            {
+                Click(form, "buttonSend");
+                for (int i = 0; i < 1000 && (bool)running.GetValue(null); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+            }, DialogResult.Yes);
+            form.Close();
+
+            Assert.Equal(new[] { "5\nobchod@evnelia.example\na@firma.example\nc@firma.example\nobchod@evnelia.example", "Odeslalo se 5 e-mailů úspěšně?" },
+                boxes.Select(b => b.Replace(Environment.NewLine, "\n")));
+            List<Outlook.MailItem> sent = app.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderSentMail).Items.Cast<Outlook.MailItem>().ToList();
+            Assert.Equal(new[] { "obchod@evnelia.example", "a@firma.example", "b@firma.example", "c@firma.example", "obchod@evnelia.example" },
+                sent.Select(m => m.Recipients.Cast<Outlook.Recipient>().Single().Address));
+            Assert.All(sent, m => Assert.Equal("Nabídka|Dobrý den,\r\nposíláme nabídku.", m.Subject + "|" + m.Body.Replace(Environment.NewLine, "\r\n")));
+            Assert.Equal(new[] { "d@firma.example" }, File.ReadAllLines(list));
+            string[] logged = File.ReadAllLines(log);
+            Assert.Equal(new[] { "Odmazáno 5 e-mailů", "Od a@firma.example", "Do c@firma.example" }, logged.Skip(6).Take(3));
+            Assert.StartsWith("b@firma.example ", logged[2]);
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void O9_Parameters_UserAndPeriodBeforeUserBeforeGlobalBeforeDefault()
+        {
+            Connect();
+            addIn.InitConnector();
+            PVConnectorLib.PVSQLConnector sql = SqlFixture.Connector();
+            Func<bool> attachMN = () => FenleVik.PVStatic.Aplikace.Parameter.GetParameterBool("lAttachMN", "XX");
+            Action<string, string> store = (who, value) => sql.ExecuteNonQuery("insert into parameter (iuzivatelid,iucobdkey,cmodul,cvalue,lsystem) values (" + who + ",'XX','<p><lattachmn>" + value + "</lattachmn></p>',0)");
+            sql.ExecuteNonQuery("delete from parameter where cmodul='XX'");
+            bool byDefault = attachMN();
+            store("null,null", ".T.");
+            bool global = attachMN();
+            store("1,null", ".F.");
+            bool user = attachMN();
+            store("1," + FenleVik.PVStatic.Aplikace.IUcobdKey, ".T.");
+            bool userAndPeriod = attachMN();
+            sql.ExecuteNonQuery("delete from parameter where cmodul='XX'");
+            Assert.Equal(new[] { false, true, false, true }, new[] { byDefault, global, user, userAndPeriod });
         }
     }
 }
