@@ -131,5 +131,16 @@ namespace Evnelia.Tests
             // Without a range the tab "Data" is read, which this sheet does not have: the API's error comes back.
             Assert.StartsWith("<Error>Chyba při volání Google Sheets API:", helper.ReadSheetDatatoCSVfile(id, null, back));
         }
+
+        [Fact]
+        public void Discovery_ListsTheApisOfTheDirectory()
+        {
+            Directory.CreateDirectory(Path.Combine(dir, "data", "discovery"));
+            Local(Path.Combine("data", "discovery", "apis.json"),
+                "{\"items\":[{\"id\":\"drive:v3\",\"title\":\"Google Drive API\"},{\"id\":\"gmail:v1\",\"title\":\"Gmail API\"}]}");
+            string list = helper.DiscoveryServiceList();
+            Assert.Contains("drive:v3 - Google Drive API" + Environment.NewLine, list);
+            Assert.Contains("gmail:v1 - Gmail API" + Environment.NewLine, list);
+        }
     }
 }

@@ -390,6 +390,32 @@ namespace WeldeVan
 
         }
         /// <summary>
+        /// Výpis množiny funkcí pomocí techa DiscoveryService
+        /// </summary>
+        /// <returns></returns>
+        public string DiscoveryServiceList()
+        {
+            Google.Apis.Discovery.v1.DiscoveryService service = new Google.Apis.Discovery.v1.DiscoveryService(new BaseClientService.Initializer()
+            {
+                ApplicationName = EvneliaGoogleAPIHelper.MyApplicationName,
+                ApiKey = "YOUR_API_KEY"
+            });
+            StringBuilder builder = new StringBuilder();
+            builder.AppendLine("Executing a list request...");
+            var result = service.Apis.List().Execute();
+            if (result.Items != null)
+            {
+                foreach (var api in result.Items)
+                {
+                    builder.AppendLine(api.Id + " - " + api.Title);
+                }
+            }
+
+            return builder.ToString();
+
+
+        }
+        /// <summary>
         /// LastProgress is static, so all instances share it and the last report wins, e.g.
         /// "Downloading 262144".
         /// </summary>
