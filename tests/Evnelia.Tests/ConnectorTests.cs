@@ -45,6 +45,17 @@ namespace Evnelia.Tests
         }
 
         [Fact]
+        public void JoinCollection_BuildsTheJoinClauseInOrder()
+        {
+            var joins = new PVDBJoinCollection();
+            Assert.Equal("", joins.GetJoins());
+            joins.AddJoin("left join firmy f on f.ifirmykey=u.ifirmykey");
+            joins.AddJoin("join uzivatel z on z.iuzivid=u.iuzivid");
+            Assert.Equal("left join firmy f on f.ifirmykey=u.ifirmykey" + System.Environment.NewLine
+                + "join uzivatel z on z.iuzivid=u.iuzivid" + System.Environment.NewLine, joins.GetJoins());
+        }
+
+        [Fact]
         public void Normalize_MakesSqlLiterals()
         {
             Assert.Equal("'O''Brien  '", PVDBToolsforData.Normalize("O'Brien", 9));

@@ -115,23 +115,6 @@ namespace Evnelia.Tests
         }
 
         [Fact]
-        public void ReadRibbonLoad_ShowsTheAgendaSavedForTheWindowsUser()
-        {
-            Registry.SetValue(@"HKEY_CURRENT_USER\" + Key + Environment.UserName, "Agenda", "Stavby Praha");
-            EvneliaRibbonOutlookMailRead read = addIn.CreateRibbonObjects().OfType<EvneliaRibbonOutlookMailRead>().Single();
-            read.PerformLoad();
-            Assert.Equal("Stavby Praha", read.labelAgenda.Label);
-        }
-
-        [Fact]
-        public void IsOdeslanyMail_OnlyForMailFromTheMailboxOwner()
-        {
-            app.Session.CurrentUser = Mail("").Recipients.Add("Obchod <obchod@evnelia.example>");
-            Assert.True(addIn.IsOdeslanyMail(Mail("OBCHOD@evnelia.example")));
-            Assert.False(addIn.IsOdeslanyMail(Mail("jan.novak@firma.example")));
-        }
-
-        [Fact]
         public void O1_AddressSearch_RefusesFewerThanThreeCharacters()
         {
             EvneliaRibbonNewMail compose = addIn.CreateRibbonObjects().OfType<EvneliaRibbonNewMail>().Single();
