@@ -119,18 +119,13 @@ namespace BelmeTor
                     {
                         xtw.WriteStartElement("OdstepnyZavod");
                         BelmeTorStatic.WriteJsonToXmlString(odz, xtw, "datumZapisu", "cdatumzapisu");
-                        // Reads the same odstepneZavody array as the enclosing loop, so each
-                        // branch gets one Sidlo per branch in the list.
                         JArray jodzsid = (JArray)z["odstepneZavody"];
                         if (jodzsid != null)
                         {
                             xtw.WriteStartElement("Sidla");
-                            foreach (JToken odzsid in jodz.AsJEnumerable())
-                            {
-                                xtw.WriteStartElement("Sidlo");
-                                StatniSprava_Adresa(odzsid, xtw);
-                                xtw.WriteEndElement();
-                            }
+                            xtw.WriteStartElement("Sidlo");
+                            StatniSprava_Adresa(odz, xtw);
+                            xtw.WriteEndElement();
                             xtw.WriteEndElement();
                         }
 

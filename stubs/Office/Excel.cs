@@ -27,7 +27,7 @@ namespace Microsoft.Office.Interop.Excel
         public Dictionary<KeyValuePair<int, int>, object> Formulas { get; } = new Dictionary<KeyValuePair<int, int>, object>();
         public Shapes Shapes { get; } = new Shapes();
 
-        public void Paste(object Destination, object Link)
+        public void Paste(object Destination, object Link = null)
         {
             Shapes.List.Add(new Shape { Picture = Clipboard.GetImage(), TopLeftCell = Destination as Range });
         }

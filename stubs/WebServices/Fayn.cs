@@ -55,11 +55,12 @@ public sealed class Fayn : IService
                         || c["number_list"].AsArray().Any(n => ((string)n["number"]).Contains(value))), 0);
                     break;
                 case "company_contact/list":
+                case "phonebook/list":
                     var ask = request.JsonBody;
                     var sort = (string)ask["sort_by"] is { Length: > 0 } s ? s : "id";
-                    var sorted = Data.Folder(h, "contacts").OrderBy(c => c[sort]?.ToString(), StringComparer.Ordinal).ToList();
+                    var sorted = Data.Folder(h, op == "phonebook/list" ? "phonebook" : "contacts").OrderBy(c => c[sort]?.ToString(), StringComparer.Ordinal).ToList();
                     if ((string)ask["order_by"] == "desc") sorted.Reverse();
-                    Page(request, sorted, int.Parse((string)ask["page"] ?? "1"));
+                    Page(request, sorted, int.Parse(ask["page"]?.ToString() ?? "1"));
                     break;
                 case "queue/list": Page(request, Data.Folder(h, "queues"), 0); break;
                 case "queue/search":
@@ -70,7 +71,6 @@ public sealed class Fayn : IService
                     if (queue == null) Error(request, 10404, "Queue not found");
                     else request.Json(200, new JsonObject { ["errcode"] = 0, ["id"] = queue["id"]?.DeepClone(), ["data"] = queue["calls"]?.DeepClone() ?? new JsonArray() });
                     break;
-                case "phonebook/list": Page(request, Data.Folder(h, "phonebook"), 0); break;
                 default: Error(request, 10400, "Unknown method"); break;
             }
     }

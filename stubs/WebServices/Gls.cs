@@ -87,7 +87,7 @@ public sealed class Gls : IService
                 case "GetParcelStatuses":
                     ns = ParcelOps;
                     var parcel = parcels.Values.FirstOrDefault(p => p.Number != 0 && p.Number.ToString() == V("ParcelNumber"));
-                    if (parcel == null) { errors.Add(Error(2, "Zásilka " + V("ParcelNumber") + " nenalezena")); break; }
+                    if (parcel == null) { errors.Add(Error(2, "Zásilka " + V("ParcelNumber") + " nenalezena")); result.Add(new XElement(ns + "ParcelStatusList")); break; }
                     result.Add(new XElement(ns + "ParcelStatusList", new XElement(ns + "ParcelStatus",
                         new XElement(ns + "DepotCity", CourierSoap.Child(CourierSoap.Child(parcel.Data, "PickupAddress"), "City")?.Value),
                         new XElement(ns + "StatusCode", "51"), new XElement(ns + "StatusDate", parcel.Printed.Value.ToString("s")),

@@ -100,6 +100,7 @@ namespace Evnelia.Tests
 
             Assert.Equal("<Answer><Deleted>" + id + "</Deleted></Answer>", helper.GLS_DeleteLabels(id));
             Assert.Contains("nenalezena", Xml(helper.GLS_GetPrintData(id)).SelectSingleNode("Answer/Errors/Error/ErrorDescription").InnerText);
+            Assert.Contains("nenalezena", Xml(helper.GLS_GetParcelStatuses(long.Parse(number), false, "")).SelectSingleNode("Statuses/Errors/Error/ErrorDescription").InnerText);
         }
 
         [Fact]

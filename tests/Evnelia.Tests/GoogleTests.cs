@@ -41,7 +41,9 @@ namespace Evnelia.Tests
         [Fact]
         public void Calendar_EventIsAddedListedUpdatedAndDeleted()
         {
-            string calendar = helper.GetCalendars().Single().Split(' ')[1];
+            Directory.CreateDirectory(Path.Combine(dir, "data", "calendar"));
+            Local(Path.Combine("data", "calendar", "calendars.json"), "[{\"Calendar\":{\"Id\":\"porady\",\"Summary\":\"Porady\"}}]");
+            string calendar = helper.GetCalendars().First().Split(' ')[1];
             DateTime start = DateTime.Today.AddDays(1).AddHours(9);
 
             string id = helper.AddUdalost(calendar, "Porada", start, start.AddHours(1),
@@ -93,11 +95,12 @@ namespace Evnelia.Tests
         }
 
         [Fact]
-        public void Drive_DownloadOfUnknownName_ReturnsFalse()
+        public void Drive_DownloadOfUnknownNameOrId_ReturnsFalse()
         {
             string target = Path.Combine(dir, "x.pdf");
             Assert.False(helper.DownloadFilebyName("Doklady\\neexistuje", target));
             Assert.False(File.Exists(target));
+            Assert.False(helper.DownloadFilebyID("neexistuje", target));
         }
 
         [Fact]
@@ -105,13 +108,14 @@ namespace Evnelia.Tests
         {
             string attachment = Local("objednavka.txt", "Objednávka 42");
             Assert.Equal("SENT", helper.SendMailviaGmail("obchod@firma.cz", "jan.novak@firma.cz;", "eva@firma.cz", "", "Objednávka č. 42",
-                "<p>Dobrý den, posíláme objednávku.</p>", true, attachment));
+                "Dobrý den, posíláme objednávku.", false, attachment));
 
             string eml = File.ReadAllText(Directory.GetFiles(Path.Combine(dir, "data", "gmail", "sent")).Single(), Encoding.UTF8);
             Assert.Contains("From: obchod@firma.cz", eml);
             Assert.Contains("To: jan.novak@firma.cz", eml);
             Assert.Contains("Cc: eva@firma.cz", eml);
-            Assert.Contains("<p>Dobrý den, posíláme objednávku.</p>", eml);
+            Assert.Contains("Dobrý den, posíláme objednávku.", eml);
+            Assert.DoesNotContain("text/html", eml);
             Assert.Contains("name=objednavka.txt", eml);
         }
 

@@ -305,8 +305,10 @@ namespace Evnelia.Tests
             bool user = attachMN();
             store("1," + FenleVik.PVStatic.Aplikace.IUcobdKey, ".T.");
             bool userAndPeriod = attachMN();
+            sql.ExecuteNonQuery("update parameter set cvalue='<p/>' where cmodul='XX' and iucobdkey is not null");
+            bool userWithEmptyPeriod = attachMN();
             sql.ExecuteNonQuery("delete from parameter where cmodul='XX'");
-            Assert.Equal(new[] { false, true, false, true }, new[] { byDefault, global, user, userAndPeriod });
+            Assert.Equal(new[] { false, true, false, true, false }, new[] { byDefault, global, user, userAndPeriod, userWithEmptyPeriod });
         }
     }
 }

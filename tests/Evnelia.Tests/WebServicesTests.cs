@@ -50,7 +50,7 @@ namespace Evnelia.Tests
                 + "\"adresaDorucovaci\":{\"radekAdresy1\":\"Strojírny\",\"radekAdresy2\":\"Dlouhá 7\",\"radekAdresy3\":\"602 00 Brno\"},"
                 + "\"seznamRegistraci\":{\"stavZdrojeVr\":\"AKTIVNI\",\"stavZdrojeSzr\":\"AKTIVNI\"," + states + "}}");
             Put(Ares, "ekonomicke-subjekty-vr/" + ico, "{\"icoId\":\"" + ico + "\",\"zaznamy\":[{\"spisovaZnacka\":[{\"soud\":\"KSBR\",\"oddil\":\"C\",\"vlozka\":\"4711\"}],"
-                + "\"spolecnici\":[{\"nazev\":\"Jan Novák\",\"datumZapisu\":\"2001-05-02\"}]}]}");
+                + "\"spolecnici\":[{\"nazev\":\"Jan Novák\",\"datumZapisu\":\"2001-05-02\"}],\"odstepneZavody\":[{\"nazevObce\":\"Praha\"},{\"nazevObce\":\"Ostrava\"}]}]}");
             Put(Ares, "ekonomicke-subjekty-szr/" + ico, "{\"icoId\":\"" + ico + "\",\"zaznamy\":[{},{}]}");
         }
 
@@ -66,6 +66,7 @@ namespace Evnelia.Tests
             Assert.Equal("46690", Xml(answer).SelectNodes("Answer/czNaceAll/cczNace1")[1].InnerText);
             Assert.Equal("60200", Text(answer, "Answer/cobchpscid"));
             Assert.Equal("4711", Text(ares.EvneliaStatniSprava_VR("27074358"), "Answer/Zaznamy/Zaznam/SpisoveZnacky/SpisovaZnacka/cvlozka"));
+            Assert.Equal("Ostrava", Text(ares.EvneliaStatniSprava_VR("27074358"), "Answer/Zaznamy/Zaznam/OdstepneZavody/OdstepnyZavod[2]/Sidla"));
             Assert.Equal(2, Xml(ares.EvneliaStatniSprava_SZR("27074358")).SelectNodes("Answer/Zaznamy/Zaznam").Count);
 
             Assert.StartsWith("<Error>", ares.EvneliaStatniSprava_Ares("99999999"));
@@ -82,6 +83,7 @@ namespace Evnelia.Tests
             Assert.Equal("lesnictví, s.r.o.", Text(answer, "Answer/cobchprivl"));
             Assert.Equal("Dlouhá 7", Text(answer, "Answer/cdoradres"));
             Assert.Equal("Jan Novák", Text(helper.EvneliaStatniSprava_VR("25596641"), "Answer/Zaznamy/Zaznam/Spolecnici/Spolecnik/cjmenoprijmeni"));
+            Assert.Equal("Ostrava", Text(helper.EvneliaStatniSprava_VR("25596641"), "Answer/Zaznamy/Zaznam/OdstepneZavody/OdstepnyZavod[2]/Sidla"));
             Assert.Equal(2, Xml(helper.EvneliaStatniSprava_SZR("25596641")).SelectNodes("Answer/Zaznamy/Zaznam").Count);
         }
 
@@ -121,6 +123,7 @@ namespace Evnelia.Tests
             Put("fayn", "accounts/ustredna", "{\"password\":\"heslo\"}");
             Put("fayn", "queues/5", "{\"id\":5,\"name\":\"Podpora\",\"calls\":[{\"caller\":\"+420777000111\"}]}");
             Put("fayn", "phonebook/1", "{\"id\":1,\"name\":\"Recepce\",\"number\":\"100\"}");
+            Put("fayn", "phonebook/2", "{\"id\":2,\"name\":\"Sklad\",\"number\":\"200\"}");
             helper.Fayn_Create("ustredna", "heslo", Services + "/fayn", dir + "fayn.ini");
 
             Assert.Equal("<Message>Kontakt úspěšně přidán</Message>", helper.Fayn_AddContact("777 123 456", "Jan", "Novák", "Firma", "jan@example.cz"));
@@ -133,7 +136,7 @@ namespace Evnelia.Tests
 
             Assert.Contains("Podpora", helper.Fayn_QueueSearch("podp"));
             Assert.Contains("+420777000111", helper.Fayn_QueueWaitListByID(5));
-            Assert.Contains("Recepce", helper.Fayn_QueryPhoneBook(1, "", true));
+            Assert.Matches("Sklad.*Recepce", helper.Fayn_QueryPhoneBook(1, "name", false));
         }
 
         [Fact]
@@ -180,12 +183,15 @@ namespace Evnelia.Tests
             Put("intouch", "accounts/eshop", "{\"password\":\"pw\"}");
             Put("intouch", "products/1", "{\"id\":1,\"name\":\"Kolo\"}");
             Put("intouch", "products/2", "{\"id\":2,\"name\":\"Helma\"}");
+            Put("intouch", "storeitems/8", "{\"id\":8,\"productId\":1,\"amount\":7}");
             Put("intouch", "storeitems/9", "{\"id\":9,\"productId\":2,\"amount\":4}");
             string url = Services + "/intouch/";
             helper.InTouchProducts("eshop", "pw", url, 1, 10, dir + "products.xml");
             Assert.Equal("Helma", Text(File.ReadAllText(dir + "products.xml"), "Products/Product/name"));
             Assert.Equal("Kolo", Text(helper.InTouchOneProduct("eshop", "pw", url, 1), "Products/Product/name"));
             Assert.Equal("4", Text(helper.InTouchStoreOneItem("eshop", "pw", url, 2), "ItemsOnStore/ItemOnStore/amount"));
+            helper.InTouchStoreItems("eshop", "pw", url, 1, 10, dir + "items.xml");
+            Assert.Equal("4", Text(File.ReadAllText(dir + "items.xml"), "ItemsOnStore/ItemOnStore/amount"));
             Assert.Throws<Exception>(() => helper.InTouchStoreItems("eshop", "spatne", url, 0, 10, dir + "items.xml"));
         }
 

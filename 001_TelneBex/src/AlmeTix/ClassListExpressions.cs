@@ -144,8 +144,7 @@ namespace AlmeTix
             }
             if (!File.Exists(cfulltemplatefile))
             {
-                // The message always shows the name with an XML extension, even for pictures.
-                MessageBox.Show("Nenalezen soubor " + Path.ChangeExtension(ctemplatefile, "XML") + "!" + Environment.NewLine + errtext, "Upozornění", MessageBoxButtons.OK);
+                MessageBox.Show("Nenalezen soubor " + ctemplatefile + "!" + Environment.NewLine + errtext, "Upozornění", MessageBoxButtons.OK);
                 return false;
             }
             else

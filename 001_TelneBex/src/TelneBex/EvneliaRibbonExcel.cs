@@ -178,7 +178,7 @@ namespace TelneBex
             // The image goes through the clipboard so that Worksheet.Paste can place it at the
             // active cell; the new shape is taken to be the last one in Shapes.
             Clipboard.SetDataObject(img, true);
-            activeWorksheet.Paste(currentPosition,nazev);
+            activeWorksheet.Paste(currentPosition);
             activeWorksheet.Shapes.Item(activeWorksheet.Shapes.Count).AlternativeText = AlternativeText;
         }
 

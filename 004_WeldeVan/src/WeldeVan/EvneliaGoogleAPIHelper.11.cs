@@ -180,20 +180,13 @@ namespace WeldeVan
 
                         if (ja2 != null)
                         {
-                            // A Sidlo element with an address is written for each entry of the
-                            // branch array.
                             xw.WriteStartElement("Sidla");
 
-                            foreach (var n3 in ja.AsJEnumerable())
-                            {
-                                xw.WriteStartElement("Sidlo");
+                            xw.WriteStartElement("Sidlo");
 
-                                StatniSprava_Adresa(n3, xw);
+                            StatniSprava_Adresa(n2, xw);
 
-                                xw.WriteEndElement();
-
-
-                            }
+                            xw.WriteEndElement();
 
                             xw.WriteEndElement();
                         }

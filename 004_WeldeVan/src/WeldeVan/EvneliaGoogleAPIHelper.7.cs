@@ -71,8 +71,10 @@ namespace WeldeVan
                 writer.WriteElementString("StatusInfo", st.StatusInfo);
                 writer.WriteEndElement();
             }
+            writer.WriteString("");
             writer.Flush();
-            // Flush first so the Status elements the writer has buffered are already in sb when
+            // Flush first, after an empty text that closes the Statuses start tag even when there
+            // is no Status, so the Status elements the writer has buffered are already in sb when
             // GLS_ErrorInfo receives the builder. Anything it appends to sb lands after the last
             // Status and before the closing Statuses tag.
             GLS_ErrorInfo(sb, resp.GetParcelStatusErrors);
@@ -314,8 +316,7 @@ namespace WeldeVan
         public void InTouchStoreItems(string username, string password, string url, int noffset, int npocet, string outputfile)
         {
             var http = InTouchClient(username, password);
-            // Only size is sent in this request.
-            string get = url + $"api/storeitems?size=" + npocet.ToString();
+            string get = url + $"api/storeitems?size=" + npocet.ToString() + "&position=" + noffset.ToString();
             var resp = http.GetAsync(get).GetAwaiter().GetResult();
             if (!resp.IsSuccessStatusCode)
             {

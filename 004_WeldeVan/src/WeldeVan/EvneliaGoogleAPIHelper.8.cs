@@ -157,8 +157,8 @@ namespace WeldeVan
 
             bool lOK = false;
             // A single attribs object is reused for all parcels. Each field has to be assigned on
-            // every pass, or a value from the previous parcel would be sent again. That is why cod
-            // and deliverOn are set to null explicitly in their else branches.
+            // every pass, or a value from the previous parcel would be sent again. That is why cod,
+            // currency and deliverOn are set to null explicitly in their else branches.
             WeldeVan.ServiceZasilkovna.PacketAttributes attribs = new WeldeVan.ServiceZasilkovna.PacketAttributes();
             foreach (XmlNode Parcel in Parcels)
             {
@@ -177,7 +177,7 @@ namespace WeldeVan
                 // format has to match the host culture.
                 decimal lvalue = decimal.Parse(getNodeValue(xdocin, Parcel, "cod", "0"));
                 // COD is sent only when it is positive. A cod of 0 or below sends no
-                // cash-on-delivery amount and leaves currency at whatever the previous parcel set.
+                // cash-on-delivery amount and no currency.
                 if (lvalue > 0)
                 {
                     attribs.currency = getNodeValue(xdocin, Parcel, "currency", "CZK");
@@ -186,6 +186,7 @@ namespace WeldeVan
                 else
                 {
                     attribs.cod = null;
+                    attribs.currency = null;
                 }
 
                 attribs.value = decimal.Parse(getNodeValue(xdocin, Parcel, "value", "0"));
@@ -633,6 +634,7 @@ namespace WeldeVan
             return AddEvent(service, email, summary, start, end, cxml);
         }
 
+        private bool lSendNotification;
         /// <summary>
         /// Builds the event body from the arguments plus an optional XML element rooted at Event.
         /// The email argument is not used here; the callers use it as the calendar id. The fixed
@@ -640,7 +642,7 @@ namespace WeldeVan
         /// </summary>
         private Google.Apis.Calendar.v3.Data.Event CreateEvent(string email, string summary, DateTime start, DateTime end, string cxml)
         {
-            bool lSendNotification = false;
+            lSendNotification = false;
             var period = new Google.Apis.Calendar.v3.Data.TimePeriod()
             {
                 End = end,
@@ -743,8 +745,6 @@ namespace WeldeVan
                 xmnInfo = xdoc1.SelectSingleNode("/Event/SendNotification");
                 if (xmnInfo != null && xmnInfo.InnerText.Length > 0)
                 {
-                    // lSendNotification here is local to CreateEvent. The value is not returned,
-                    // and AddEvent has its own variable that stays false.
                     lSendNotification = (xmnInfo.InnerText.ToLower() == "true");
                 }
 
@@ -766,8 +766,6 @@ namespace WeldeVan
               Google.Apis.Calendar.v3.CalendarService service, string email, string summary, DateTime start, DateTime end, string cxml)
 
         {
-            bool lSendNotification = false;
-
             Google.Apis.Calendar.v3.Data.Event newEvent = CreateEvent(email, summary, start, end, cxml);
 
             // The email argument is passed as the calendar id for the insert.
@@ -784,8 +782,8 @@ namespace WeldeVan
 
         /// <summary>
         /// The event is built fresh from the arguments, so any field not given here, such as
-        /// attendees added elsewhere, is replaced by the full update. The email argument has no
-        /// effect, because UpdateEvent always targets "primary".
+        /// attendees added elsewhere, is replaced by the full update. The email argument is the
+        /// calendar id, as in AddUdalost.
         /// </summary>
         public string UpdateUdalost(string email, string eventid, string summary, DateTime start, DateTime end, string cxml)
         {
@@ -798,17 +796,16 @@ namespace WeldeVan
             Google.Apis.Calendar.v3.Data.Event updi = CreateEvent(email, summary, start, end, cxml);
             updi.Id = eventid;
 
-            updi = UpdateEvent(service, updi);
+            updi = UpdateEvent(service, updi, email);
             return updi.Id;
         }
 
 
 
-        public Google.Apis.Calendar.v3.Data.Event UpdateEvent(Google.Apis.Calendar.v3.CalendarService calendarService, Google.Apis.Calendar.v3.Data.Event eventItem)
+        public Google.Apis.Calendar.v3.Data.Event UpdateEvent(Google.Apis.Calendar.v3.CalendarService calendarService, Google.Apis.Calendar.v3.Data.Event eventItem, string calendarid)
         {
-            // Update replaces the whole event rather than patching it, and it always uses the
-            // primary calendar whatever calendar created the event.
-            Google.Apis.Calendar.v3.EventsResource.UpdateRequest request = calendarService.Events.Update(eventItem, "primary", eventItem.Id);
+            // Update replaces the whole event rather than patching it.
+            Google.Apis.Calendar.v3.EventsResource.UpdateRequest request = calendarService.Events.Update(eventItem, calendarid, eventItem.Id);
             return request.Execute();
 
 

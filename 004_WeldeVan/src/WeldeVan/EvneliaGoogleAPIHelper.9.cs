@@ -288,10 +288,10 @@ namespace WeldeVan
                         }
                 }
             };
-            request.Download(stream);
-            // The stream is closed before the existence check so the file is no longer held open.
+            IDownloadProgress progress = request.Download(stream);
+            // The stream is closed before returning so the file is no longer held open.
             stream.Close();
-            return System.IO.File.Exists(filename);
+            return progress.Status == DownloadStatus.Completed;
         }
         /// <summary>
         /// Nahrání Souboru z URL
@@ -486,7 +486,6 @@ namespace WeldeVan
                     email.Bcc.Add(new System.Net.Mail.MailAddress(em));
                 }
             }
-            email.IsBodyHtml = true;
             email.Subject = subject;
             email.Body = body;
             // Přiložení souborů

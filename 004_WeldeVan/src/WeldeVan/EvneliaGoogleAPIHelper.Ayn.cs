@@ -28,9 +28,9 @@ namespace WeldeVan
 
         public string Fayn_QueryPhoneBook(int page,string sort_by,bool ascorder)
         {
-            string reqparams = "{ \"page\" : " + page.ToString() + (!String.IsNullOrEmpty(sort_by) ? ", \"sort_by\" \"" + sort_by + "\"" : "") + ", \"order_by\" : \"" + (ascorder ? "asc" : "desc") + "\"}";
+            string reqparams = "{ \"page\" : " + page.ToString() + (!String.IsNullOrEmpty(sort_by) ? ", \"sort_by\" : \"" + sort_by + "\"" : "") + ", \"order_by\" : \"" + (ascorder ? "asc" : "desc") + "\"}";
 
-            return Fayn_GetData("/openapi/v1.0/phonebook/list?access_token=" + Fayn_token, "");
+            return Fayn_GetData("/openapi/v1.0/phonebook/list?access_token=" + Fayn_token, reqparams);
 
         }
 

@@ -184,6 +184,7 @@ namespace PVKernel
                 // then to the global set.
                 if (retval == null)
                 {
+                    subset = null;
                     //načtu hodnotu parametru pro uživatele, popřípadě jen pro uživatele bez uživatele a obdobi
                     //hodnotu subsetu načtu z databáze
                     if (subset == null && luserset && !lUcObd)
