@@ -802,7 +802,7 @@ namespace WeldeVan
 
 
 
-        public Google.Apis.Calendar.v3.Data.Event UpdateEvent(Google.Apis.Calendar.v3.CalendarService calendarService, Google.Apis.Calendar.v3.Data.Event eventItem, string calendarid)
+        public Google.Apis.Calendar.v3.Data.Event UpdateEvent(Google.Apis.Calendar.v3.CalendarService calendarService, Google.Apis.Calendar.v3.Data.Event eventItem, string calendarid = "primary")
         {
             // Update replaces the whole event rather than patching it.
             Google.Apis.Calendar.v3.EventsResource.UpdateRequest request = calendarService.Events.Update(eventItem, calendarid, eventItem.Id);
