@@ -377,11 +377,14 @@ public sealed class Session : IDisposable
             || Next(t, b) is var after && after >= 0 && t[after] == "(" && StringFunction(b));
     }
 
-    // db..table, db.dbo.table and dbo.table name tables of attached databases (the current one is "main").
+    // db..table, db.dbo.table and dbo.table name tables of attached databases (the current one is "main"),
+    // with or without whitespace before and between the dots, as SQL Server takes them.
     // A table named without database is the current database's, never an attached one's of the same name.
     string Rewrite(List<string> source, bool qualify)
     {
         var t = new List<string>(source);
+        for (var i = t.Count - 2; i > 0; i--)
+            if (IsSpace(t[i]) && (t[i - 1] == "." || t[i + 1] == ".")) t.RemoveAt(i);
         for (var i = 0; i < t.Count; i++)
         {
             if (IsString(t[i]))

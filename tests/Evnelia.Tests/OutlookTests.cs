@@ -173,13 +173,15 @@ namespace Evnelia.Tests
         public void O6_FolderForm_OpensOnTheExplorersFolder_ProcessingEndsAtTheLicenceCheck()
         {
             Connect();
-            explorer.CommandBars.ActiveMenuBar.Controls[1].Execute();
-            FormEvneliaZpracujFolder form = Application.OpenForms.OfType<FormEvneliaZpracujFolder>().Single();
-            Assert.Equal(@"\\Mailbox\Inbox", form.Controls.Find("textBoxFolderforWork", true)[0].Text);
-            form.Controls.Find("textBoxfolderBackup", true)[0].Text = @"\\Mailbox\Drafts";
-            List<string> boxes = Boxes(() => Click(form, "buttonZpracuj"));
-            form.Close();
-            Assert.StartsWith("Demo Outlook konektor", boxes.Single());
+            string folder = null;
+            List<string> boxes = Dialog<FormEvneliaZpracujFolder>(explorer.CommandBars.ActiveMenuBar.Controls[1].Execute, form =>
+            {
+                folder = form.Controls.Find("textBoxFolderforWork", true)[0].Text;
+                form.Controls.Find("textBoxfolderBackup", true)[0].Text = @"\\Mailbox\Drafts";
+                Click(form, "buttonZpracuj");
+            });
+            Assert.Equal(@"\\Mailbox\Inbox", folder);
+            Assert.StartsWith("Demo Outlook konektor", boxes[1]);
         }
 
         [Fact]
@@ -196,7 +198,7 @@ namespace Evnelia.Tests
         }
 
         [Fact]
-        public void O8_ConnectionSettings_TestFindsTheUser_SavedSettingsConnectTheAddIn()
+        public void O8_ConnectionSettings_PickedAgendaFindsTheUser_SavedSettingsConnectTheAddIn()
         {
             SqlFixture.Connector().ExecuteNonQuery("delete from uzivatel; insert into uzivatel (iuzivatelid,clogin) values (7,'sa')");
             File.WriteAllText(ini, "[Connectstring]\r\nServer=" + SqlFixture.Server + "\r\nDatabase=KELSYS\r\n");
@@ -206,9 +208,10 @@ namespace Evnelia.Tests
                 form.Controls.Find("textBoxConfigFile", true)[0].Text = ini;
                 form.Controls.Find("textBoxLogin", true)[0].Text = "sa";
                 form.Controls.Find("textBoxPassword", true)[0].Text = "evnelia";
-                form.Controls.Find("textBoxDatabase", true)[0].Text = "KELOCCS";
-                Click(form, "buttonToEvneliaSQL");
+                // Znovunačtení lists the agendas of the INI file's KELSYS and picks the first, KELOCCS, padded as its char(30) column gives it.
+                Click(form, "buttonReread");
                 userId = form.Controls.Find("textBoxUzivatelID", true)[0].Text;
+                Click(form, "buttonToEvneliaSQL");
                 Click(form, "buttonSaveToRegister");
             });
             Assert.Equal("Připojení na server " + SqlFixture.Server + " a databázi KELOCCS bylo úspěšné.", boxes[1]);

@@ -157,12 +157,12 @@ namespace PrineTro
         }
 
         /// <summary>
-        /// Values are stored untrimmed, under the current task user name. A user ID that does not
-        /// parse is stored as 0.
+        /// Values other than the database name are stored untrimmed, under the current task user
+        /// name. A user ID that does not parse is stored as 0.
         /// </summary>
         private void buttonSaveToRegister_Click(object sender, EventArgs e)
         {
-            Kelconnector.Sqldatabase = textBoxDatabase.Text;
+            Kelconnector.Sqldatabase = textBoxDatabase.Text.Trim();
             Kelconnector.Sqlinifile = textBoxConfigFile.Text;
             Kelconnector.Sqllogin = textBoxLogin.Text;
             Kelconnector.Sqlpassword = textBoxPassword.Text;
@@ -229,6 +229,9 @@ namespace PrineTro
                     // uses cdatabase as the value.
                     evneliaComboBoxCis1.Filter.AddFilter("lsystem=0 and laktivni=1", TypeofFilter.And);
                     evneliaComboBoxCis1.PopulatefromSQL("firmy", "cnazev,cdatabase", "cdatabase", "cnazev");
+                    // .NET raises SelectedValueChanged again once ValueMember is set, Mono does not: then the
+                    // handler runs here, while the box does not yet hold the picked value.
+                    if (textBoxDatabase.Text != Convert.ToString(evneliaComboBoxCis1.SelectedValue)) evneliaComboBoxCis1_SelectedValueChanged(evneliaComboBoxCis1, EventArgs.Empty);
                 }
             }
             else

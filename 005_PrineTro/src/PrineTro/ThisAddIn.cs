@@ -67,7 +67,7 @@ namespace PrineTro
             // Formulář se sám zavře, když se nepřipojí nebo není vybrána složka s poštou
             FormEvneliaZpracujFolder form = new FormEvneliaZpracujFolder(this.Application);
             if (!form.IsDisposed)
-                form.Show();
+                form.ShowDialog();
         }
 
         private void buttonSendZprava_Click(Office.CommandBarButton Ctrl, ref bool CancelDefault)
