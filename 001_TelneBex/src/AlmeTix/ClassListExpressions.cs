@@ -122,8 +122,8 @@ namespace AlmeTix
         /// </summary>
         public bool FullPath(string ctemplatefile, out string cfulltemplatefile, string extension, bool lsilent)
         {
-            string servere_path = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Rennedor Software\KELSQL", "ServerPath", "").ToString();
-            string user_path = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Rennedor Software\KELSQL", "UserPath", "").ToString();
+            string servere_path = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\Software\Rennedor Software\KELSQL", "ServerPath", ""));
+            string user_path = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\Software\Rennedor Software\KELSQL", "UserPath", ""));
             string errtext = "Hledal se soubor v adresářích: " + Environment.NewLine;
             string[] dir = new[] {
                      servere_path + @"\UserData\" + user_path + @"\",
