@@ -8,8 +8,8 @@ using System.Data.SqlClient;
 namespace PVConnectorLib
 {
     /// <summary>
-    /// Carries a message and optional XML text; the Xml property is auto-implemented, so the xml
-    /// field set by the constructor is not what Xml returns.
+    /// Carries a message and optional XML text; the Xml property is backed by the xml field set by
+    /// the constructor.
     /// </summary>
     public class PVSQLTranslateMessageArgs : EventArgs
     {
@@ -18,7 +18,11 @@ namespace PVConnectorLib
             get { return message; }
             set { message = value; }
         }
-        public string Xml { get; set; }
+        public string Xml
+        {
+            get { return xml; }
+            set { xml = value; }
+        }
 
         private string message = "";
         private string xml = "";
@@ -91,18 +95,25 @@ namespace PVConnectorLib
             switch (ex.Number)
             {
                 // Parses the English server text "Cannot insert the value NULL into column 'x',
-                // table 'db.dbo.t'..."; a localized or reworded message makes Substring throw.
+                // table 'db.dbo.t'..."; a localized or reworded message leaves the detail fields empty.
                 case 515: //NULL into a column that does not allow nulls
                     string sb = message;
-                    sb = sb.Replace(@"Cannot insert the value NULL into column '", "");
-                    field = sb.Substring(0, sb.IndexOf('\''));
-                    sb = sb.Substring(field.Length).Replace(@"', table '", "");
-                    tablename = sb.Substring(0, sb.IndexOf('\''));
-                    database = tablename.Substring(0, sb.IndexOf('.'));
-                    // Skips the database name plus ".dbo."; e.g. "shop.dbo.items" gives database
-                    // "shop" and table "items".
-                    tablename = tablename.Substring(database.Length + ".dbo.".Length);
-                    info = sb.Substring(sb.IndexOf('.', database.Length + ".dbo.".Length + tablename.Length) + 2);
+                    try
+                    {
+                        sb = sb.Replace(@"Cannot insert the value NULL into column '", "");
+                        field = sb.Substring(0, sb.IndexOf('\''));
+                        sb = sb.Substring(field.Length).Replace(@"', table '", "");
+                        tablename = sb.Substring(0, sb.IndexOf('\''));
+                        database = tablename.Substring(0, sb.IndexOf('.'));
+                        // Skips the database name plus ".dbo."; e.g. "shop.dbo.items" gives database
+                        // "shop" and table "items".
+                        tablename = tablename.Substring(database.Length + ".dbo.".Length);
+                        info = sb.Substring(sb.IndexOf('.', database.Length + ".dbo.".Length + tablename.Length) + 2);
+                    }
+                    catch (ArgumentOutOfRangeException)
+                    {
+                        field = tablename = database = info = "";
+                    }
                     break;
                 case 2601:
                     sb = message;
