@@ -333,6 +333,7 @@ namespace PVConnectorLib
             StringBuilder sb = new StringBuilder(2000);
             int index;
             int len;
+            if (Empty) return "";
             string ordbyfiel = OrderByFields;
             string[] fields = ordbyfiel.Split(new char[]{','});
             for (index = 0; index < fields.Length; index++)
@@ -380,6 +381,7 @@ namespace PVConnectorLib
             StringBuilder sb = new StringBuilder(2000);
             int index;
             int len;
+            if (Empty) return "";
             string[] fields = OrderByFields.Split(new char[] { ','});
             for (index = 0; index < fields.Length; index++)
             {

@@ -37,6 +37,8 @@ namespace Evnelia.Tests
             Assert.Equal(" Order By cnazev,tstamp", sorts.GetOrderBySQLColumnNameWithKeyword(true));
             Assert.Equal(" Order By cnazev DESC ,tstamp DESC ", sorts.GetOrderBySQLColumnNameWithKeyword(false));
             Assert.Equal(" Order By cnazev,tstamp DESC ", sorts.GetOrderBySQLExprWithKeyword());
+            Assert.Equal("", new PVDBSortCollection().GetOrderBySQLColumnNameWithKeyword(false));
+            Assert.Equal("", new PVDBSortCollection().GetOrderBySQLExprWithKeyword(false));
 
             var copy = new PVDBSortCollection();
             copy.SetbyXML(sorts.CreateXML());
