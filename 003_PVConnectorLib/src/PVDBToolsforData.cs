@@ -151,10 +151,10 @@ namespace PVConnectorLib
 
             if (DataColumnIsNumeric(dc))
             {
-                int oint;
+                decimal oint;
                 if (obj is string)
                 {
-                    if (! int.TryParse(obj.ToString(), out oint))
+                    if (! decimal.TryParse(obj.ToString(), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out oint))
                     {
                         return null;
                     }
@@ -252,7 +252,7 @@ namespace PVConnectorLib
                                         return null;
                                     }
                                 }
-                                return (obj.ToString());
+                                return (obj.ToString().Replace(',', '.'));
                         }
                         break;
                     default:
@@ -298,13 +298,13 @@ namespace PVConnectorLib
                             {
                                 return "''";
                             }
-                            else if (str.Substring(0,1) == "'")
+                            else if (str.Length > 1 && str.Substring(0,1) == "'" && str.Substring(str.Length - 1, 1) == "'")
                             {
-                                return str.ToString();
+                                return "'" + str.Substring(1, str.Length - 2).Replace("'", "''") + "'";
                             }
                             else
                             {
-                                return "'" + str.ToString() + "'";
+                                return "'" + str.Replace("'", "''") + "'";
                             }
                         }
                         else if (obj == DBNull.Value)
@@ -385,7 +385,8 @@ namespace PVConnectorLib
             {
                 return null;
             }
-            return controlsource.Substring(0, controlsource.IndexOf('.')).ToLower();
+            int pos = controlsource.IndexOf('.');
+            return pos < 0 ? "" : controlsource.Substring(0, pos).ToLower();
         }
 
         /// <summary>
@@ -477,7 +478,7 @@ namespace PVConnectorLib
                     return datatype;
 
             }
-            return "variable";
+            return "datetime";
 
         }
 
@@ -742,7 +743,8 @@ namespace PVConnectorLib
             // there is datarowstate column
             for (nrow = 0; nrow < datatable.Rows.Count; nrow++)
             {
-                datatable.Rows[nrow][ncol] = datatable.Rows[nrow].RowState.ToString();
+                if (datatable.Rows[nrow].RowState != DataRowState.Deleted)
+                    datatable.Rows[nrow][ncol] = datatable.Rows[nrow].RowState.ToString();
             }
         }
 

@@ -70,7 +70,7 @@ namespace Evnelia.Tests
             Assert.Equal("1", PVDBToolsforData.Normalize(true, flag));
             CultureInfo before = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("cs-CZ");
-            try { Assert.Equal("12.5", PVDBToolsforData.Normalize(12.5m, price)); }
+            try { Assert.Equal("12.5", PVDBToolsforData.Normalize(12.5m, price)); Assert.Equal("12.5", PVDBToolsforData.Normalize("12.5", price)); }
             finally { Thread.CurrentThread.CurrentCulture = before; }
         }
 
