@@ -267,7 +267,8 @@ namespace PVConnectorLib
               || this.sqldbtype == "short" || this.sqldbtype == "decimal" 
               || this.sqldbtype == "real" || this.sqldbtype == "smallint" 
               || this.sqldbtype == "smallmoney" || this.sqldbtype == "tinyint"
-              || this.sqldbtype == "money";
+              || this.sqldbtype == "money" || this.sqldbtype == "bigint"
+              || this.sqldbtype == "numeric";
           }
         }
         public bool IsMoney
