@@ -185,8 +185,7 @@ namespace PVConnectorLib
                 }
                 if ((bool)dtrow["IsIdentity"])
                     col.IsIdentity = true;
-                if ((bool)dtrow["AllowDBNull"])
-                    col.AllowDBNull = true;
+                col.AllowDBNull = (bool)dtrow["AllowDBNull"];
                 columns.Add(col);
             }
             dr.Close();
