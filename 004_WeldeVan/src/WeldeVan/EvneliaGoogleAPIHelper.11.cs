@@ -255,9 +255,12 @@ namespace WeldeVan
 
             xw.WriteStartElement("czNaceAll");
             // Each activity code in the array becomes its own cczNace1 element inside czNaceAll.
-            foreach (var n2 in czNace.AsJEnumerable())
+            if (czNace != null)
             {
-                WriteJsonToXmlString(n2, xw, "", "cczNace1");
+                foreach (var n2 in czNace.AsJEnumerable())
+                {
+                    WriteJsonToXmlString(n2, xw, "", "cczNace1");
+                }
             }
             xw.WriteEndElement();
 
