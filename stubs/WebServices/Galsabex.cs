@@ -33,7 +33,7 @@ public sealed class Galsabex : IService
                     request.Json(200, Data.Array(Data.Folder(h, "parcels").Where(x => DateTime.Parse((string)x["createdAt"]) is var c && c >= from && c < to)));
                     break;
                 case ["v1", "parcels", "tracking"]:
-                    var numbers = request.JsonBody["parcels"].AsArray().Select(x => x is JsonObject o ? (string)o["parcelsNo"] : (string)x).Distinct();
+                    var numbers = request.JsonBody["parcels"].AsArray().Select(x => (string)x["parcelsNo"]).Distinct();
                     request.Json(200, new JsonArray(numbers.Select(n => Data.Get(h, "parcels/" + n)).Where(x => x != null).Select(x => (JsonNode)new JsonObject
                     {
                         ["parcelInfo"] = new JsonObject { ["parcelNumber"] = x["parcelNumbers"]["main"].DeepClone() },

@@ -192,9 +192,7 @@ namespace WeldeVan {
             // Požadavek
             var parcelsList=new List<object>();
             foreach(var no in arr) {
-                parcelsList.Add(no);
-                // Each number is added twice, once as a bare string and once as an object with
-                // parcelsNo, so the array mixes both shapes.
+                // Each number is added once, as an object with parcelsNo.
                 parcelsList.Add(new { parcelsNo=no });
             }
             var request=new { parcels=parcelsList };
@@ -268,9 +266,11 @@ namespace WeldeVan {
         }
 
         public string GALSABEX_Customers() {
-            // There is no check on failure here. An empty reply makes JArray.Parse throw instead
-            // of returning "".
+            // A failed request or an empty reply returns "".
             string response=GALSABEX_Downloader("/customers","");
+            if(string.IsNullOrEmpty(response)) {
+                return "";
+            }
 
             StringBuilder sb=new StringBuilder();
             var w=XmlWriter.Create(sb);
