@@ -153,8 +153,9 @@ namespace FenleVik
             Items.Clear();
 
             dtciselnik = PVStatic.SqlConnector.GetTablebySQLCommand(tableName, sql);
-            // A null result from the query makes this line throw.
-            DataSource = dtciselnik.DefaultView;
+            // A null result from the query leaves the list without a data source.
+            if (dtciselnik != null)
+                DataSource = dtciselnik.DefaultView;
 
         }
 
