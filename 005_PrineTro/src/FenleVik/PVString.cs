@@ -35,7 +35,7 @@ namespace FenleVik
             tcReplacement = tcReplacement == null ? "??" : tcReplacement;
             String replaced = tcOriginalni;
             int counter = 0;
-            for (int i = 0; i < replaced.Length; i++)
+            for (int i = 0; i < replaced.Length && counter < tcReplacement.Length; i++)
             {
                 if (replaced[i] == tcMaskChar)
                 {
