@@ -83,7 +83,7 @@ namespace FenleVik
             {
                 tslozka = tslozka.Replace("RRRR", trok);
                 tslozka = tslozka.Replace("RR", (tyear % 100).ToString().PadLeft(2, '0'));
-                tslozka = tslozka.Replace("R", (tyear % 1000).ToString());
+                tslozka = tslozka.Replace("R", (tyear % 10).ToString());
             }
 
             tslozka = tslozka.Replace("MM", tmesic);
@@ -168,7 +168,7 @@ namespace FenleVik
             tmaskaob = tmaskaob.Replace("R", PVString.Right(trok, 1));
             tmaskaob = tmaskaob.Replace("MM", tmesic);
             tmaskaob = tmaskaob.Replace(tznakRada.ToString(), tporad.ToString());
-            tmaskaob = tmaskaob.Replace("S", tstred);
+            tmaskaob = PVString.StrTranSpec(tmaskaob, 'S', tstred);
             tmaskaob = tmaskaob.Replace("".PadRight(tpoctcislic, 'N'), tosreturn.ToString().PadLeft(tpoctcislic, '0'));
             tmaskaob = tmaskaob.Replace(tznakPrefix.ToString(), tpre);
             tmaskaob = PVString.StrTranSpec(tmaskaob, tznakSuffix, tcradaoz);
