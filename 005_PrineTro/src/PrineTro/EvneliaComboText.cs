@@ -39,8 +39,8 @@ namespace PrineTro
             // that GetText uses.
             string sqlcommand = "SELECT cnazev,itextykey,mtext FROM TEXTY  WHERE (texty.cklic = " + PVConnectorLib.PVDBToolsforData.Normalize(Klic,-1) + ") ORDER BY TEXTY.ITEXTYKEY";
             dttexty = PVStatic.SqlConnector.GetTablebySQLCommand("textudp",sqlcommand);
-            // The combo is not cleared first, so calling this twice adds the names twice, and the
-            // indexes then no longer match dttexty.
+            // The combo is cleared first, so the indexes always match dttexty.
+            this.Items.Clear();
             for (int i = 0; i < dttexty.Rows.Count; i++)
             {
                 this.Items.Add(dttexty.Rows[i]["cnazev"].ToString());
@@ -54,8 +54,8 @@ namespace PrineTro
             if (dttexty == null) return "";
             if (this.SelectedIndex > -1)
             {
-                // SelectedIndex is used directly as the row index, which only holds if the combo
-                // was filled once, by FillBoxes alone.
+                // SelectedIndex is used directly as the row index, which holds as long as only
+                // FillBoxes fills the combo.
                 string s = dttexty.Rows[this.SelectedIndex]["mtext"].ToString();
                         if (s.Contains("<<goapp.ddnes>>"))
                         {
