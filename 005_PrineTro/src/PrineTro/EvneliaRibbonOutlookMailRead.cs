@@ -22,7 +22,7 @@ namespace PrineTro
             string taskUserName = Globals.ThisAddIn.TaskUserName();
             // Shows the last agenda chosen by this user, stored per user name under HKCU by the
             // drop-down handler; a missing value shows as an empty label.
-            labelAgenda.Label = Microsoft.Win32.Registry.GetValue("HKEY_CURRENT_USER\\Software\\Rennedor Software\\KELSQL\\EvneliaOutlookAddIn\\" + taskUserName, "Agenda", "").ToString();
+            labelAgenda.Label = (Microsoft.Win32.Registry.GetValue("HKEY_CURRENT_USER\\Software\\Rennedor Software\\KELSQL\\EvneliaOutlookAddIn\\" + taskUserName, "Agenda", "") ?? "").ToString();
         }
 
         private void buttonSavetoSpravaDokumentu_Click(object sender, RibbonControlEventArgs e)
