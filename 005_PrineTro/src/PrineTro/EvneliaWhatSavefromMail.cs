@@ -571,6 +571,10 @@ namespace PrineTro
                 {
                     vlattach = omail.Attachments[int.Parse(s)];
                     soubor = Globals.ThisAddIn.Kelconnector.GetTempPath + Path.GetFileName(vlattach.FileName);
+                    while (soubory.Exists(x => String.Equals(x, soubor, StringComparison.OrdinalIgnoreCase)))
+                    {
+                        soubor = Globals.ThisAddIn.Kelconnector.GetTempPath + s + "_" + Path.GetFileName(soubor);
+                    }
                     soubory.Add(soubor);
                     vlattach.SaveAsFile(soubor);
                 }
