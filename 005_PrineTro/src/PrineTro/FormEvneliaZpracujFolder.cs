@@ -357,7 +357,7 @@ select iadresakey as ialiaskey,'adresa' as calias,'F' as ctyp,adresa.cemailupom,
                                 dr["ckontaktid"] = dtxxx.Rows[0]["cKontaktid"];
                                 dr["codkaz"] = dtxxx.Rows[0]["cZkratka"];
                                 dr["ialiaskey"] = dtxxx.Rows[0]["iAliasKey"];
-                                dr["calias"] = "adresa";
+                                dr["calias"] = dtxxx.Rows[0]["calias"];
                                 dr["ccis_udalostiTypID"] = evneliaComboBoxTypUdalosti.Value;
                                 // checkBoxSaveAttach.Checked is passed for both the third and the
                                 // fourth argument.
