@@ -141,6 +141,7 @@ namespace PrineTro
 
             
 
+            if (lrun) return;
             int nPos = 0;
             nodeslane = 0;
             this.mailsend = mailvetaw;
@@ -169,6 +170,13 @@ namespace PrineTro
         {
             // e.Result is the index just handled, so the next message is the one after it.
             // nodeslane counts every handled position, including blank lines that DoWork skipped.
+            if (e.Error != null)
+            {
+                lrun = false;
+                lstop = false;
+                MessageBox.Show(e.Error.Message, Globals.ThisAddIn.Kelconnector.NazevAplikace);
+                return;
+            }
             int nPos = (int)e.Result + 1;
             nodeslane++;
             // After Stop, the chain ends here and the list file is not shortened.
@@ -178,9 +186,7 @@ namespace PrineTro
             }
             else if (mailsend.Length > nPos)
             {
-                // The pause runs inside this handler, on the thread that raised the completion
-                // event, before the next worker starts.
-                Thread.Sleep((int)pauzasek * 1000);
+                // The pause runs on the next worker's thread, before it sends its message.
                 //rekurzivni volani nasled
                 BackgroundWorker xbgw = new BackgroundWorker();
                 xbgw.DoWork += new DoWorkEventHandler(bgw_DoWork);
@@ -236,6 +242,8 @@ namespace PrineTro
         void bgw_DoWork(object sender, DoWorkEventArgs e)
         {
             int nPos = (int)e.Argument;
+            if (nPos > 0)
+                Thread.Sleep((int)pauzasek * 1000);
             // Blank lines are not sent, but they still move the position on and are counted.
             if (!string.IsNullOrEmpty(mailsend[nPos]))
             {
