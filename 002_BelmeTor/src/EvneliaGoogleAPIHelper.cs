@@ -165,9 +165,12 @@ namespace BelmeTor
             xtw.WriteStartElement("czNaceAll");
             // Each czNace item is a bare string, so the empty path selects the item itself; empty
             // items are skipped.
-            foreach (JToken cnace in jcnace.AsJEnumerable())
+            if (jcnace != null)
             {
-                BelmeTorStatic.WriteJsonToXmlString(cnace, xtw, "", "cczNace1");
+                foreach (JToken cnace in jcnace.AsJEnumerable())
+                {
+                    BelmeTorStatic.WriteJsonToXmlString(cnace, xtw, "", "cczNace1");
+                }
             }
             xtw.WriteEndElement();
 

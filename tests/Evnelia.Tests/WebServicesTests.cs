@@ -54,6 +54,9 @@ namespace Evnelia.Tests
             Put(Ares, "ekonomicke-subjekty-szr/" + ico, "{\"icoId\":\"" + ico + "\",\"zaznamy\":[{},{}]}");
         }
 
+        /// <summary>A sole trader with no activity codes in the register.</summary>
+        static void PutCompanyWithoutNace(string ico) => Put(Ares, "ekonomicke-subjekty/" + ico, "{\"ico\":\"" + ico + "\",\"obchodniJmeno\":\"Jan Novák\"}");
+
         [Fact]
         public void BelmeTor_Ares_ReadsStoredCompanyAndItsRegisters()
         {
@@ -69,6 +72,8 @@ namespace Evnelia.Tests
             Assert.Equal("Ostrava", Text(ares.EvneliaStatniSprava_VR("27074358"), "Answer/Zaznamy/Zaznam/OdstepneZavody/OdstepnyZavod[2]/Sidla"));
             Assert.Equal(2, Xml(ares.EvneliaStatniSprava_SZR("27074358")).SelectNodes("Answer/Zaznamy/Zaznam").Count);
 
+            PutCompanyWithoutNace("12345678");
+            Assert.Equal("Jan Novák", Text(ares.EvneliaStatniSprava_Ares("12345678"), "Answer/cobchnazev"));
             Assert.StartsWith("<Error>", ares.EvneliaStatniSprava_Ares("99999999"));
             Assert.Contains("404", ares.LastError);
         }
@@ -85,6 +90,8 @@ namespace Evnelia.Tests
             Assert.Equal("Jan Novák", Text(helper.EvneliaStatniSprava_VR("25596641"), "Answer/Zaznamy/Zaznam/Spolecnici/Spolecnik/cjmenoprijmeni"));
             Assert.Equal("Ostrava", Text(helper.EvneliaStatniSprava_VR("25596641"), "Answer/Zaznamy/Zaznam/OdstepneZavody/OdstepnyZavod[2]/Sidla"));
             Assert.Equal(2, Xml(helper.EvneliaStatniSprava_SZR("25596641")).SelectNodes("Answer/Zaznamy/Zaznam").Count);
+            PutCompanyWithoutNace("12345678");
+            Assert.Equal("Jan Novák", Text(helper.EvneliaStatniSprava_Ares("12345678"), "Answer/cobchnazev"));
         }
 
         [Fact]
