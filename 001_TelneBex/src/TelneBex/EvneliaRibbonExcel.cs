@@ -147,7 +147,7 @@ namespace TelneBex
         {
             // The registry value acts as a one-time hand-off: it is copied into TemplateDOC and
             // then blanked, so later clicks reuse the remembered template.
-            string retv = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Rennedor Software\KELSQL", "TemplateDOC", "").ToString();
+            string retv = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\Software\Rennedor Software\KELSQL", "TemplateDOC", ""));
             if (string.IsNullOrEmpty(retv))
                 retv = ListExpressions.TemplateDOC;
             else
