@@ -37,6 +37,8 @@ namespace Evnelia.Tests
             Assert.Equal(" Order By cnazev,tstamp", sorts.GetOrderBySQLColumnNameWithKeyword(true));
             Assert.Equal(" Order By cnazev DESC ,tstamp DESC ", sorts.GetOrderBySQLColumnNameWithKeyword(false));
             Assert.Equal(" Order By cnazev,tstamp DESC ", sorts.GetOrderBySQLExprWithKeyword());
+            Assert.Equal("", new PVDBSortCollection().GetOrderBySQLColumnNameWithKeyword(false));
+            Assert.Equal("", new PVDBSortCollection().GetOrderBySQLExprWithKeyword(false));
 
             var copy = new PVDBSortCollection();
             copy.SetbyXML(sorts.CreateXML());
@@ -68,7 +70,7 @@ namespace Evnelia.Tests
             Assert.Equal("1", PVDBToolsforData.Normalize(true, flag));
             CultureInfo before = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("cs-CZ");
-            try { Assert.Equal("12.5", PVDBToolsforData.Normalize(12.5m, price)); }
+            try { Assert.Equal("12.5", PVDBToolsforData.Normalize(12.5m, price)); Assert.Equal("12.5", PVDBToolsforData.Normalize("12.5", price)); }
             finally { Thread.CurrentThread.CurrentCulture = before; }
         }
 
