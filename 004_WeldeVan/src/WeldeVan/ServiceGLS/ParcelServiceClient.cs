@@ -1,4 +1,4 @@
-// MyGLS ParcelService client and the response and data types that EvneliaGoogleAPIHelper.6.cs/.7.cs
+// MyGLS ParcelService client and the response and data types that EvneliaGoogleAPIHelper.DigiSignGls.cs and .GlsAlzaInTouchSmsWeDo.cs
 // read (members as the helper uses them); the types only named by the ParcelService interface and the
 // KnownType list of APIRequestBase are left without members.
 using System;

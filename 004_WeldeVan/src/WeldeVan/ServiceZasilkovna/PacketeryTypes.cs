@@ -1,4 +1,4 @@
-// Data and fault types of the Packetery SOAP service: members as EvneliaGoogleAPIHelper.8.cs uses
+// Data and fault types of the Packetery SOAP service: members as EvneliaGoogleAPIHelper.ZasilkovnaCalendarDriveUpload.cs uses
 // them; the types it only passes through are left without members.
 using System;
 using System.Runtime.Serialization;
