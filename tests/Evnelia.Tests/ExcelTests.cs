@@ -13,7 +13,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Evnelia.Tests
 {
-    /// <summary>001 Excel add-in: jobs E1-E5 through the ribbon, driven as Excel drives it.</summary>
+    /// <summary>001 Excel add-in: its ribbon jobs, driven as Excel drives it.</summary>
     public class ExcelTests : IDisposable
     {
         const string Key = @"HKEY_CURRENT_USER\Software\Rennedor Software\KELSQL";
@@ -74,7 +74,7 @@ namespace Evnelia.Tests
         }
 
         [Fact]
-        public void E1_LoadByName_FillsGroupsExpressionsAndPictures_NotFoundLeavesThemEmpty()
+        public void LoadByName_FillsGroupsExpressionsAndPictures_NotFoundLeavesThemEmpty()
         {
             Load();
             Assert.Equal(new[] { "Vlastní", "Předdefinované", "Globální proměnné", "Odběratel: adresa" }, Labels(ribbon.dropDownTabulky));
@@ -89,7 +89,7 @@ namespace Evnelia.Tests
         }
 
         [Fact]
-        public void E2_LoadTemplateHandedOverInRegistry_ThenBlanksIt()
+        public void LoadTemplateHandedOverInRegistry_ThenBlanksIt()
         {
             Registry.SetValue(Key, "TemplateDOC", "FAKTURA");
             Assert.Equal(new[] { "AlmeTix" }, Boxes(ribbon.buttonReadzEvneliaSQL.PerformClick));
@@ -98,7 +98,7 @@ namespace Evnelia.Tests
         }
 
         [Fact]
-        public void E3_PickGroupAndExpression_PastesPlaceholderIntoActiveCell()
+        public void PickGroupAndExpression_PastesPlaceholderIntoActiveCell()
         {
             Load();
             excel.ActiveCell = new Excel.Range(sheet, 2, 3);
@@ -110,7 +110,7 @@ namespace Evnelia.Tests
         }
 
         [Fact]
-        public void E4_SearchAndPaste()
+        public void SearchAndPaste()
         {
             Load();
             ribbon.editBoxFindExpression.Text = "DATUM";
@@ -122,7 +122,7 @@ namespace Evnelia.Tests
         }
 
         [Fact]
-        public void E5_PickPicture_SheetGetsShapeWithAlternativeText()
+        public void PickPicture_SheetGetsShapeWithAlternativeText()
         {
             Load();
             ribbon.dropDownPictures.Select(1);

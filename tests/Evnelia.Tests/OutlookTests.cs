@@ -115,7 +115,7 @@ namespace Evnelia.Tests
         }
 
         [Fact]
-        public void O1_AddressSearch_RefusesFewerThanThreeCharacters()
+        public void AddressSearch_RefusesFewerThanThreeCharacters()
         {
             EvneliaRibbonNewMail compose = addIn.CreateRibbonObjects().OfType<EvneliaRibbonNewMail>().Single();
             Mail("").Display();
@@ -124,7 +124,7 @@ namespace Evnelia.Tests
         }
 
         [Fact]
-        public void O1_FormMaily_TickedAddressesGoToToCcAndBccOnce_RowsWithoutAtAreDropped()
+        public void FormMaily_TickedAddressesGoToToCcAndBccOnce_RowsWithoutAtAreDropped()
         {
             DataTable found = new DataTable("maily");
             found.Columns.Add("lvyber", typeof(bool));
@@ -153,7 +153,7 @@ namespace Evnelia.Tests
         }
 
         [Fact]
-        public void O6_FolderForm_OpensOnTheExplorersFolder_ProcessingEndsAtTheLicenceCheck()
+        public void FolderForm_OpensOnTheExplorersFolder_ProcessingEndsAtTheLicenceCheck()
         {
             Connect();
             string folder = null;
@@ -168,7 +168,7 @@ namespace Evnelia.Tests
         }
 
         [Fact]
-        public void O2_SaveAsEvent_OpensOnTheMail_SaveEndsAtTheLicenceCheck()
+        public void SaveAsEvent_OpensOnTheMail_SaveEndsAtTheLicenceCheck()
         {
             Connect();
             SqlFixture.Connector().ExecuteNonQuery("delete from adresa where iadresakey=901; insert into adresa (iadresakey,czkratka,cobchnazev,cmail,cemailupom) values (901,'NOVAK','Novák s.r.o.','jan.novak@firma.example','')");
@@ -181,7 +181,7 @@ namespace Evnelia.Tests
         }
 
         [Fact]
-        public void O8_ConnectionSettings_PickedAgendaFindsTheUser_SavedSettingsConnectTheAddIn()
+        public void ConnectionSettings_PickedAgendaFindsTheUser_SavedSettingsConnectTheAddIn()
         {
             SqlFixture.Connector().ExecuteNonQuery("delete from uzivatel; insert into uzivatel (iuzivatelid,clogin) values (7,'sa')");
             File.WriteAllText(ini, "[Connectstring]\r\nServer=" + SqlFixture.Server + "\r\nDatabase=KELSYS\r\n");
@@ -207,7 +207,7 @@ namespace Evnelia.Tests
         }
 
         [Fact]
-        public void O1_AddressSearch_FindsCompaniesBranchesAndContactsInTheAgenda()
+        public void AddressSearch_FindsCompaniesBranchesAndContactsInTheAgenda()
         {
             Connect();
             SqlFixture.Connector().ExecuteNonQuery("delete from adresa where iadresakey=911; delete from koncodbe where ikoncodbekey=911; delete from kontakt where ikontaktkey=911;"
@@ -224,7 +224,7 @@ namespace Evnelia.Tests
         }
 
         [Fact]
-        public void O5_SwitchAgenda_ListsActiveCompanies_TheChoiceIsSavedForTheUser()
+        public void SwitchAgenda_ListsActiveCompanies_TheChoiceIsSavedForTheUser()
         {
             Connect();
             SqlFixture.Connector("KELSYS").ExecuteNonQuery("delete from firmy where cdatabase<>'KELOCCS'; insert into firmy (cnazev,cdatabase,lsystem,laktivni) values ('Stavby Praha','KELSTAVBY',0,1); insert into firmy (cnazev,cdatabase,lsystem,laktivni) values ('Archiv','KELARCHIV',0,0)");
@@ -241,7 +241,7 @@ namespace Evnelia.Tests
         }
 
         [Fact]
-        public void O7_BulkSend_SendsTheTemplateToEachAddressBetweenNotifications_LogsAndShortensTheList()
+        public void BulkSend_SendsTheTemplateToEachAddressBetweenNotifications_LogsAndShortensTheList()
         {
             string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "rozesilka-" + Guid.NewGuid().ToString("N"))).FullName;
             string list = Path.Combine(dir, "maily.txt"), log = Path.Combine(dir, "log.txt"), template = Path.Combine(dir, "nabidka.oft");
@@ -276,7 +276,7 @@ namespace Evnelia.Tests
         }
 
         [Fact]
-        public void O9_Parameters_UserAndPeriodBeforeUserBeforeGlobalBeforeDefault()
+        public void Parameters_UserAndPeriodBeforeUserBeforeGlobalBeforeDefault()
         {
             Connect();
             addIn.InitConnector();

@@ -9,7 +9,7 @@ using Outlook = Microsoft.Office.Interop.Outlook;
 
 namespace Evnelia.Tests
 {
-    /// <summary>005 read ribbon: O3 save to document management, O4 save to the mail register (helpers in OutlookTests.cs).</summary>
+    /// <summary>005 read ribbon: save to document management and to the mail register (helpers in OutlookTests.cs).</summary>
     public partial class OutlookTests
     {
         /// <summary>A mail from a company the agenda knows, shown in a read inspector; returns the read ribbon.</summary>
@@ -24,7 +24,7 @@ namespace Evnelia.Tests
         static void Tick(Form form, bool saveBody) { ((CheckBox)form.Controls.Find("checkBoxBody", true)[0]).Checked = saveBody; }
 
         [Fact]
-        public void O3_SaveToDocuments_RequiresNameAndSomethingToSave_ThenEndsAtTheLicenceCheck()
+        public void SaveToDocuments_RequiresNameAndSomethingToSave_ThenEndsAtTheLicenceCheck()
         {
             EvneliaRibbonOutlookMailRead read = ReadKnownSender(Mail("jan.novak@firma.example"));
             string name = null;
@@ -47,7 +47,7 @@ namespace Evnelia.Tests
         }
 
         [Fact]
-        public void O4_SaveToMailRegister_TakesTheDataBoxMessageID_RequiresSubject_ThenEndsAtTheLicenceCheck()
+        public void SaveToMailRegister_TakesTheDataBoxMessageID_RequiresSubject_ThenEndsAtTheLicenceCheck()
         {
             Outlook.MailItem mail = Mail("jan.novak@firma.example");
             string zfo = Path.Combine(Path.GetTempPath(), "DZ_4711.zfo");
