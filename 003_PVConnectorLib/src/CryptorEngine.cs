@@ -57,7 +57,7 @@ namespace PVConnectorLib
         public static string Decrypt(string cipherString, bool useHashing)
         {
             byte[] keyArray;
-            byte[] toEncryptArray = Convert.FromBase64String(cipherString);
+            byte[] toDecryptArray = Convert.FromBase64String(cipherString);
 
             //Hash the key
             if (useHashing)
@@ -76,7 +76,7 @@ namespace PVConnectorLib
             tdes.Padding = PaddingMode.PKCS7;
 
             ICryptoTransform cTransform = tdes.CreateDecryptor();
-            byte[] resultArray = cTransform.TransformFinalBlock(toEncryptArray, 0, toEncryptArray.Length);
+            byte[] resultArray = cTransform.TransformFinalBlock(toDecryptArray, 0, toDecryptArray.Length);
             tdes.Clear();
             return UTF8Encoding.UTF8.GetString(resultArray);
         }

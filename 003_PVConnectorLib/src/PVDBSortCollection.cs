@@ -332,18 +332,18 @@ namespace PVConnectorLib
         {
             StringBuilder sb = new StringBuilder(2000);
             int index;
-            int len;
+            int fieldindex;
             if (Empty) return "";
             string ordbyfiel = OrderByFields;
             string[] fields = ordbyfiel.Split(new char[]{','});
             for (index = 0; index < fields.Length; index++)
             {
-                len = IndexofField(fields[index]);
+                fieldindex = IndexofField(fields[index]);
                 if (index > 0)
                     sb.Append(",");
 
-                if (len >= 0)
-                    sb.Append(columnsorts[len].GetOrderBySQLColumnName(smer));
+                if (fieldindex >= 0)
+                    sb.Append(columnsorts[fieldindex].GetOrderBySQLColumnName(smer));
                 else
                     sb.Append(fields[index] + (smer ? "" : " DESC "));
 
@@ -380,17 +380,17 @@ namespace PVConnectorLib
         {
             StringBuilder sb = new StringBuilder(2000);
             int index;
-            int len;
+            int fieldindex;
             if (Empty) return "";
             string[] fields = OrderByFields.Split(new char[] { ','});
             for (index = 0; index < fields.Length; index++)
             {
-                len = IndexofField(fields[index]);
+                fieldindex = IndexofField(fields[index]);
                 if (sb.ToString() != "")
                     sb.Append(",");
 
-                if (len > -1)
-                    sb.Append(columnsorts[len].GetOrderBySQLExpr(smer));
+                if (fieldindex > -1)
+                    sb.Append(columnsorts[fieldindex].GetOrderBySQLExpr(smer));
                 else
                     sb.Append(fields[index] + (smer ? "" : " DESC "));
             }

@@ -151,10 +151,10 @@ namespace PVConnectorLib
 
             if (DataColumnIsNumeric(dc))
             {
-                decimal oint;
+                decimal odec;
                 if (obj is string)
                 {
-                    if (! decimal.TryParse(obj.ToString(), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out oint))
+                    if (! decimal.TryParse(obj.ToString(), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out odec))
                     {
                         return null;
                     }

@@ -342,8 +342,8 @@ namespace PVConnectorLib
                 return false;
             else
             { //connection muze byt ve stavu closed ale pritomna tzn.ze je pritomna a dostupna
-                bool TT = (connection.State == ConnectionState.Open);
-                if (TT)
+                bool lopen = (connection.State == ConnectionState.Open);
+                if (lopen)
                     return true;
                 else
                 {
@@ -356,10 +356,10 @@ namespace PVConnectorLib
                         this.WriteException(ex.Message + System.Environment.NewLine + ex.Source
                               , "IsConnect");
                     }
-                    TT = (connection.State == ConnectionState.Open);
-                    if (TT)
+                    lopen = (connection.State == ConnectionState.Open);
+                    if (lopen)
                         connection.Close();
-                    return (TT);
+                    return (lopen);
                 }
             }
         } 
@@ -398,7 +398,7 @@ namespace PVConnectorLib
       {
          //o return = počet v ovlivněných řádků
          //retrun = -1 chyba
-         int TP = -1;
+         int naffected = -1;
          
          ConnectionState ocs = ConnectionState ;
          if ( ConnectionState == ConnectionState.Closed  )
@@ -407,7 +407,7 @@ namespace PVConnectorLib
          {
             if (transakce != null)
                cmd.Transaction = transakce;
-            TP = cmd.ExecuteNonQuery();
+            naffected = cmd.ExecuteNonQuery();
             cmd.Transaction = null;
          }
          catch(SqlException ex)
@@ -461,7 +461,7 @@ namespace PVConnectorLib
             this.WriteException(ex.Message,"DBConcurrency - chyby při potvrzování změn");
          }
          this.SetConnectionState(ocs);
-         return (TP);
+         return (naffected);
       }
 
       public int ExecuteNonQuery(String cmd)
@@ -576,7 +576,7 @@ namespace PVConnectorLib
          
          string vrat = TableName;
 
-         bool isSystemTabe        = SystemAppTables.Contains("," + TableName.ToLower() + ",");
+         bool isSystemTable        = SystemAppTables.Contains("," + TableName.ToLower() + ",");
          bool isSystemAttachment  = SystemAttachmentTables.Contains("," + TableName.ToUpper() + ",");
 
          // archivuj => prefix
@@ -587,7 +587,7 @@ namespace PVConnectorLib
             if ((whatDatabaseandTableName & WhatDatabaseandTableName.WithDatabase)
              == WhatDatabaseandTableName.WithDatabase)
             {
-               if (isSystemTabe)
+               if (isSystemTable)
 		         {
                    if (!String.IsNullOrEmpty(this.DatabaseMaintainanceArchive))
                        vrat     = this.DatabaseMaintainanceArchive + ".." + vrat;
@@ -621,7 +621,7 @@ namespace PVConnectorLib
             if ((whatDatabaseandTableName & WhatDatabaseandTableName.WithDatabase)
              == WhatDatabaseandTableName.WithDatabase)
             {
-	               if (isSystemTabe)
+	               if (isSystemTable)
 		            {
 		            if (!String.IsNullOrEmpty(this.DatabaseMaintainance)) 
 			            vrat = this.DatabaseMaintainance + ".." + vrat;
@@ -1738,7 +1738,7 @@ namespace PVConnectorLib
          //PrimaryKey must be set! 
          string ckeyname = this.CreateKeyName(databaseandtablename);
          
-         bool ok = false;
+         bool lfailed = false;
          DataRow row;
          for (int i = 0; i < table.Rows.Count; i++)
          {
@@ -1750,27 +1750,27 @@ namespace PVConnectorLib
                      if (sda.InsertCommand == null)
                          sda.InsertCommand = this.CreateInsertRow(databaseandtablename, table, cnosavafields);
                      this.FillParameters(sda.InsertCommand, table, row);
-                     ok = (this.ExecuteNonQuery(sda.InsertCommand) == 0);
+                     lfailed = (this.ExecuteNonQuery(sda.InsertCommand) == 0);
                      break;
                  case DataRowState.Deleted :
                      if (sda.DeleteCommand == null)
                          sda.DeleteCommand = this.CreateDeleteRow(databaseandtablename);
                      this.FillParameters(sda.DeleteCommand, table, row);
-                     ok = (this.ExecuteNonQuery(sda.DeleteCommand) == 0);
+                     lfailed = (this.ExecuteNonQuery(sda.DeleteCommand) == 0);
                      break;
                  case DataRowState.Modified:
                      if (sda.UpdateCommand == null)
                         sda.UpdateCommand =  this.CreateUpdateRow(databaseandtablename,table,cnosavafields);
                      this.FillParameters(sda.UpdateCommand   , table, row);
-                     ok = (this.ExecuteNonQuery(sda.UpdateCommand) == 0);
+                     lfailed = (this.ExecuteNonQuery(sda.UpdateCommand) == 0);
                      break;
              }
-            if (ok)
+            if (lfailed)
                 break;
 
          }
 
-         if (!ok)
+         if (!lfailed)
          {
             table.AcceptChanges();
             return true;
