@@ -60,10 +60,10 @@ namespace BelmeTor
         public String EvneliaStatniSprava_VR(String cico)
         {
             // The number is appended to the URL as given, with no trimming or validation.
-            String csurl = EvneliaStatniSprava_Download(ServiceUrl.Map("https://ares.gov.cz/ekonomicke-subjekty-v-be/rest/ekonomicke-subjekty-vr/" + cico));
+            String csurovy = EvneliaStatniSprava_Download(ServiceUrl.Map("https://ares.gov.cz/ekonomicke-subjekty-v-be/rest/ekonomicke-subjekty-vr/" + cico));
             // On failure the Error element from the download is handed straight back instead of an
             // Answer document.
-            if (LastError.Length > 0) return csurl;
+            if (LastError.Length > 0) return csurovy;
 
             System.Text.StringBuilder cx = new System.Text.StringBuilder();
             XmlWriter xtw = System.Xml.XmlWriter.Create(cx);
@@ -71,7 +71,7 @@ namespace BelmeTor
             // encoding is decided by whoever saves or sends it.
             xtw.WriteProcessingInstruction("xml", "version ='1.0' encoding ='UTF-8'");
             xtw.WriteStartElement("Answer");
-            JObject json = JObject.Parse(csurl);
+            JObject json = JObject.Parse(csurovy);
             BelmeTorStatic.WriteJsonToXmlString(json, xtw, "icoId", "cicoid");
             // Parses into one Zaznamy element with one Zaznam per entry in the zaznamy array.
             JArray jzaznamy = (JArray)json["zaznamy"];
@@ -149,14 +149,14 @@ namespace BelmeTor
         {
             // Base record; the same number is then used to query the individual source registers
             // listed under seznamRegistraci.
-            String csurl = EvneliaStatniSprava_Download(ServiceUrl.Map("https://ares.gov.cz/ekonomicke-subjekty-v-be/rest/ekonomicke-subjekty/" + cico));
-            if (LastError.Length > 0) return csurl;
+            String csurovy = EvneliaStatniSprava_Download(ServiceUrl.Map("https://ares.gov.cz/ekonomicke-subjekty-v-be/rest/ekonomicke-subjekty/" + cico));
+            if (LastError.Length > 0) return csurovy;
 
             System.Text.StringBuilder cx = new System.Text.StringBuilder();
             XmlWriter xtw = System.Xml.XmlWriter.Create(cx);
             xtw.WriteProcessingInstruction("xml", "version ='1.0' encoding ='UTF-8'");
             xtw.WriteStartElement("Answer");
-            JObject json = JObject.Parse(csurl);
+            JObject json = JObject.Parse(csurovy);
             JToken jt = json;
             // The header goes first, so its elements lead the Answer element.
             StatniSprava_HlavaSubjektu(jt, xtw);
@@ -226,13 +226,13 @@ namespace BelmeTor
         public String EvneliaStatniSprava_SZR(String cico)
         {
             // Only the icoId value and an empty Zaznam element per record are written.
-            String csurl = EvneliaStatniSprava_Download(ServiceUrl.Map("https://ares.gov.cz/ekonomicke-subjekty-v-be/rest/ekonomicke-subjekty-szr/" + cico));
-            if (LastError.Length > 0) return csurl;
+            String csurovy = EvneliaStatniSprava_Download(ServiceUrl.Map("https://ares.gov.cz/ekonomicke-subjekty-v-be/rest/ekonomicke-subjekty-szr/" + cico));
+            if (LastError.Length > 0) return csurovy;
             System.Text.StringBuilder cx = new System.Text.StringBuilder();
             XmlWriter xtw = System.Xml.XmlWriter.Create(cx);
             xtw.WriteProcessingInstruction("xml", "version ='1.0' encoding ='UTF-8'");
             xtw.WriteStartElement("Answer");
-            JObject json = JObject.Parse(csurl);
+            JObject json = JObject.Parse(csurovy);
             BelmeTorStatic.WriteJsonToXmlString(json, xtw, "icoId", "cicoid");
             JArray jzaznamy = (JArray)json["zaznamy"];
             xtw.WriteStartElement("Zaznamy");

@@ -480,31 +480,31 @@ namespace WeldeVan
             if (cdlouhyvstup.Length < 80)
                 return cdlouhyvstup;
 
-            string jebu = cdlouhyvstup.Substring(0, 80);
+            string cprvnicast = cdlouhyvstup.Substring(0, 80);
 
             // The cut falls at whichever of the last comma or the last space comes later within
             // the first 80 characters. If the last space is at index 72, the first part is
             // characters 0 to 71 and the remainder starts at index 73, trimmed. The separator
             // itself belongs to neither part.
-            int posa = Math.Max(jebu.LastIndexOf(","), jebu.LastIndexOf(" "));
+            int npozice = Math.Max(cprvnicast.LastIndexOf(","), cprvnicast.LastIndexOf(" "));
 
 
-            if (posa > 0)
+            if (npozice > 0)
             {
-                cdruhapulka = cdlouhyvstup.Substring(posa + 1).Trim();
+                cdruhapulka = cdlouhyvstup.Substring(npozice + 1).Trim();
 
-                jebu = cdlouhyvstup.Substring(0, posa);
+                cprvnicast = cdlouhyvstup.Substring(0, npozice);
             }
 
             else
             {
-                posa = jebu.LastIndexOf(" ");
+                npozice = cprvnicast.LastIndexOf(" ");
 
-                cdruhapulka = cdlouhyvstup.Substring(posa + 1).Trim();
+                cdruhapulka = cdlouhyvstup.Substring(npozice + 1).Trim();
 
-                jebu = cdlouhyvstup.Substring(0, posa);
+                cprvnicast = cdlouhyvstup.Substring(0, npozice);
             }
-            return jebu;
+            return cprvnicast;
         }
 
         

@@ -41,10 +41,9 @@ namespace WeldeVan
             DriveService service = GetDriveService();
             
             // Define parameters of request.
-            FilesResource.DeleteRequest list = service.Files.Delete(fileid);
+            FilesResource.DeleteRequest request = service.Files.Delete(fileid);
 
-            string list1 = list.Execute();
-            return list1;
+            return request.Execute();
 
         }
         /// <summary>
@@ -61,11 +60,10 @@ namespace WeldeVan
             if (!string.IsNullOrEmpty(fileId))
             {
                 // Define parameters of request.
-                FilesResource.DeleteRequest list = service.Files.Delete(fileId);
+                FilesResource.DeleteRequest request = service.Files.Delete(fileId);
 
 
-                string list1 = list.Execute();
-                return list1;
+                return request.Execute();
             }
             // This marks a path FindFile did not match, distinct from the empty result of a
             // successful delete.
@@ -202,22 +200,22 @@ namespace WeldeVan
                     // least one more request, plus a parent lookup for each folder not yet cached.
                     var f = service.Files.Get(file.Id);
                     f.Fields = "name,parents,size,modifiedTime";
-                    var ff = f.Execute();
+                    var details = f.Execute();
                     EvneliaGoogleFile gf = new EvneliaGoogleFile(file);
-                    gf.Folder = WholeFolder(ff, service).ToString();
-                    gf.Size = ff.Size;
-                    gf.Modified = ff.ModifiedTimeRaw;
+                    gf.Folder = WholeFolder(details, service).ToString();
+                    gf.Size = details.Size;
+                    gf.Modified = details.ModifiedTimeRaw;
                     // For a shortcut the returned Id is replaced by the shortcut's target id.
                     // Downloading or deleting through this Id therefore acts on the target file,
                     // not on the shortcut.
                     if ((gf.MimeType) == EvneliaGoogleAPIHelper.Shortcut)
                     {
-                        var ff2 = service.Files.Get(gf.Id);
-                        ff2.Fields = "id, name, mimeType, shortcutDetails";
-                        var ff22 = ff2.Execute();
+                        var shortcutRequest = service.Files.Get(gf.Id);
+                        shortcutRequest.Fields = "id, name, mimeType, shortcutDetails";
+                        var shortcut = shortcutRequest.Execute();
                         if (file.MimeType == EvneliaGoogleAPIHelper.Shortcut)
                         {
-                            gf.Id = ff22.ShortcutDetails.TargetId;
+                            gf.Id = shortcut.ShortcutDetails.TargetId;
                         }
                     }
                     retorno.Add(gf);

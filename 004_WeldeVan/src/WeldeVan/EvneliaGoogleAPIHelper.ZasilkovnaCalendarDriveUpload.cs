@@ -155,7 +155,7 @@ namespace WeldeVan
                 return null;
             }
 
-            bool lOK = false;
+            bool lchyba = false;
             // A single attribs object is reused for all parcels. Each field has to be assigned on
             // every pass, or a value from the previous parcel would be sent again. That is why cod,
             // currency and deliverOn are set to null explicitly in their else branches.
@@ -222,10 +222,9 @@ namespace WeldeVan
                 WeldeVan.ServiceZasilkovna.PacketeryClient pac = Zasilkovna_Klient(capipassword);
                 WeldeVan.ServiceZasilkovna.PacketIdDetail package = null;
 
-                // lOK here means "an error was recorded", the opposite of what the name suggests.
-                // It is reset for each parcel so that a success branch is only written when no
-                // catch ran.
-                lOK = false;
+                // lchyba means "an error was recorded". It is reset for each parcel so that a success
+                // branch is only written when no catch ran.
+                lchyba = false;
                 try
                 {
                     package = pac.createPacket(Zasilkovna_ApiPassword, attribs);
@@ -234,7 +233,7 @@ namespace WeldeVan
                 {
                     // The service reports validation problems as a typed fault. Each faulty
                     // attribute becomes its own Error element under the parcel.
-                    lOK = true;
+                    lchyba = true;
                     writerxml.WriteStartElement("Parcel");
                     writerxml.WriteElementString("OurNumber", attribs.number);
                     foreach (WeldeVan.ServiceZasilkovna.AttributeFault af in ex.Detail.attributes)
@@ -245,7 +244,7 @@ namespace WeldeVan
                 }
                 catch (FaultException ex1)
                 {
-                    lOK = true;
+                    lchyba = true;
                     writerxml.WriteStartElement("Parcel");
                     writerxml.WriteElementString("OurNumber", attribs.number);
                     writerxml.WriteElementString("Error", ex1.Message);
@@ -253,7 +252,7 @@ namespace WeldeVan
                 }
                 catch (Exception ex1)
                 {
-                    lOK = true;
+                    lchyba = true;
                     writerxml.WriteStartElement("Parcel");
                     writerxml.WriteElementString("OurNumber", attribs.number);
                     writerxml.WriteElementString("Error", ex1.Message);
@@ -261,7 +260,7 @@ namespace WeldeVan
                 }
                 // When no exception was caught, package is the created packet, so its barcode and
                 // id can be read.
-                if (!lOK)
+                if (!lchyba)
                 {
                     writerxml.WriteStartElement("Parcel");
                     writerxml.WriteElementString("OurNumber", attribs.number);

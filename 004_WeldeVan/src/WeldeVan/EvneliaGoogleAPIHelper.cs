@@ -253,15 +253,15 @@ namespace WeldeVan
                 {
                     // decimal.Parse uses the current culture, so the decimal separator in AS_COD
                     // must match it. A non-numeric value throws.
-                    decimal nuh = decimal.Parse(datadobirky);
-                    if (nuh > 0)
+                    decimal ndobirka = decimal.Parse(datadobirky);
+                    if (ndobirka > 0)
                     {
                         jsonWriter.WritePropertyName("cashOnDelivery");
                         jsonWriter.WriteStartObject();
                         jsonWriter.WritePropertyName("amountCents");
                         // The amount is converted to cents as a decimal, for example 125.50
                         // becomes 12550.00.
-                        jsonWriter.WriteValue(nuh * 100);
+                        jsonWriter.WriteValue(ndobirka * 100);
                         XmlToJsonWriteString(jsonWriter, "currency", parcel, "AS_CURRENCY");
                         XmlToJsonWriteString(jsonWriter, "payment", parcel, "payment");
                         jsonWriter.WritePropertyName("account");

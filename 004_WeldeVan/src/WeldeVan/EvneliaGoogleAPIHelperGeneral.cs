@@ -289,8 +289,8 @@ namespace WeldeVan {
 
             // Only the top-level status is copied, so the caller must read success or failure from
             // that value.
-            JObject requestObj=JObject.Parse(response);
-            WriteJsonToXmlString(requestObj,w,"status","status");
+            JObject responseObj=JObject.Parse(response);
+            WriteJsonToXmlString(responseObj,w,"status","status");
 
             w.WriteEndElement();
             w.WriteEndDocument();
@@ -452,14 +452,13 @@ namespace WeldeVan {
             w.WriteStartDocument();
             w.WriteStartElement("Answer");
 
-            JObject requestObj=new JObject();
-            requestObj=JObject.Parse(response);
+            JObject responseObj=JObject.Parse(response);
             // The reply is expected to hold a "status" property. If it is absent, token is null
             // and reading it throws.
-            var token=requestObj.SelectToken("status");
+            var token=responseObj.SelectToken("status");
             var status=token.Value<string>();
 
-            WriteJsonToXmlString(requestObj,w,"status","status");
+            WriteJsonToXmlString(responseObj,w,"status","status");
 
             switch(status) {
                 // The status is compared as text. Codes not listed here fall through with only the
@@ -480,8 +479,8 @@ namespace WeldeVan {
                     int i=0;
                     // Packages come back as properties named "0", "1", "2" and so on. Reading
                     // stops at the first missing index, so a gap would hide the entries after it.
-                    while(requestObj[i.ToString()]!=null) {
-                        JToken singlePackage=requestObj[i.ToString()];
+                    while(responseObj[i.ToString()]!=null) {
+                        JToken singlePackage=responseObj[i.ToString()];
                         w.WriteStartElement("Package");
                         WriteJsonToXmlString(singlePackage,w,"status","status");
                         WriteJsonToXmlString(singlePackage,w,"carrier_id","carrier_id");

@@ -9,7 +9,7 @@ namespace WeldeVan
 	{
 		public string GenerateQRPlatbaSK(string ciban, decimal ysaldo, string cmena, string cvariabil, string cnote, string cspecsymbdod, int nkonstid, DateTime dsplat)
 		{
-			string p_bankaccount = null;
+			string cbic = null;
 
 			QRCodePlatbaSK qrPlatba = new QRCodePlatbaSK();
 			qrPlatba.InvoiceID = cvariabil;
@@ -27,7 +27,7 @@ namespace WeldeVan
 				BeneficiaryAddressLine2 = "",
 				PaymentDueDate = dsplat,
 			};
-			payment.BankAccounts.Add(new BankAccount(ciban, p_bankaccount));
+			payment.BankAccounts.Add(new BankAccount(ciban, cbic));
 			qrPlatba.Payments.Add(payment);
 
 					return qrPlatba.GeneratePay();
@@ -39,7 +39,7 @@ namespace WeldeVan
 			ServicePointManager.Expect100Continue = true;
 			ServicePointManager.DefaultConnectionLimit = 9999;
 
-			string responsesoubor = "";
+			string cresponse = "";
 			try
 			{
 				LastError = "";
@@ -48,10 +48,10 @@ namespace WeldeVan
 				HttpWebResponse responseGet = requestGet.GetResponse() as HttpWebResponse;
 				using (StreamReader aStreamReader = new StreamReader(responseGet.GetResponseStream()))
 				{
-					responsesoubor = aStreamReader.ReadToEnd();
+					cresponse = aStreamReader.ReadToEnd();
 				}
 
-				return responsesoubor;
+				return cresponse;
 			}
 			catch (Exception ex)
 			{
