@@ -122,14 +122,14 @@ namespace AlmeTix
         /// </summary>
         public bool FullPath(string ctemplatefile, out string cfulltemplatefile, string extension, bool lsilent)
         {
-            string servere_path = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\Software\Rennedor Software\KELSQL", "ServerPath", ""));
+            string server_path = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\Software\Rennedor Software\KELSQL", "ServerPath", ""));
             string user_path = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\Software\Rennedor Software\KELSQL", "UserPath", ""));
             string errtext = "Hledal se soubor v adresářích: " + Environment.NewLine;
             string[] dir = new[] {
-                     servere_path + @"\UserData\" + user_path + @"\",
-                     servere_path + @"\UserData\Common\Reports\",
-                     servere_path + @"\Common\Reports\",
-                     servere_path + @"\Common\Data\vzory\"};
+                     server_path + @"\UserData\" + user_path + @"\",
+                     server_path + @"\UserData\Common\Reports\",
+                     server_path + @"\Common\Reports\",
+                     server_path + @"\Common\Data\vzory\"};
             cfulltemplatefile = "";
             // An empty extension keeps the name as given, which is how picture files keep their
             // own extension.
@@ -187,15 +187,15 @@ namespace AlmeTix
                     xe = nl[n] as XmlElement;
                     if (xe != null)
                     {
-                        string strolealtronextt = xe.GetAttribute("AlternativeText");
+                        string stralternativetext = xe.GetAttribute("AlternativeText");
                         string strobraz = xe.GetAttribute("FileName");
                         // Pictures missing either attribute, or whose file cannot be found, are
                         // skipped without any message.
-                        if (!string.IsNullOrEmpty(strolealtronextt) && !string.IsNullOrEmpty(strobraz))
+                        if (!string.IsNullOrEmpty(stralternativetext) && !string.IsNullOrEmpty(strobraz))
                         {
                             string cFullImageName;
                             FullPath(strobraz, out cFullImageName, "", true);
-                            if (File.Exists(cFullImageName)) Obrazky.Add(new ClassPicture(strolealtronextt, cFullImageName));
+                            if (File.Exists(cFullImageName)) Obrazky.Add(new ClassPicture(stralternativetext, cFullImageName));
                         }
                     }
                 }

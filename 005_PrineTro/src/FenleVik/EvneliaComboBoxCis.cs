@@ -128,8 +128,8 @@ namespace FenleVik
 
             TableName = tablename;
             Fields = fields;
-            // Each call adds one more sort entry to Order, so calling this twice on one box sorts
-            // by the same field twice.
+            // Order.Add skips a field that Order already holds, so a second call with another
+            // fieldorder sorts by both fields.
             Order.Add(new PVDBSort(fieldorder, true));
             RequeryfromSQL();
 

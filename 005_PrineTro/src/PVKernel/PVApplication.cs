@@ -82,9 +82,9 @@ namespace PVKernel
             sestava = sestava.Trim();
             // Paths are taken from the shared FenleVik.PVStatic.Aplikace instance, not from this
             // one.
-            string[] fff = FenleVik.PVStatic.Aplikace.GetCestySestav(sestava).Split(';');
+            string[] cesty = FenleVik.PVStatic.Aplikace.GetCestySestav(sestava).Split(';');
 
-            foreach (string s in fff)
+            foreach (string s in cesty)
             {
                 if (File.Exists(s + sestava + ".rdlc"))
                 {

@@ -270,7 +270,7 @@ namespace PrineTro
                                    " je odeslaný e-mail - vynechávám ze zpracování");
                             continue;
                         }
-                        string strssql = @"
+                        string strsql = @"
 select ikontaktkey as ialiaskey,'kontakt' as calias,'O' as ctyp,kontakt.cmail,
 	   kontakt.czkratka,
 	   kontakt.codberkid,
@@ -301,9 +301,9 @@ select iadresakey as ialiaskey,'adresa' as calias,'F' as ctyp,adresa.cemailupom,
         where " + WhoisChoice.CreateFilterforMails("adresa.cemailupom", odesilatel) + @"   
  
         ";
-                        DataTable dtxxx = PVStatic.SqlConnector.GetTablebySQLCommand("xxxmaily", strssql);
+                        DataTable dtodesilatel = PVStatic.SqlConnector.GetTablebySQLCommand("xxxmaily", strsql);
                         bool isJedenFirma = true;
-                        if (dtxxx.Rows.Count == 0)
+                        if (dtodesilatel.Rows.Count == 0)
                         {
                             sbinfo.AppendLine("Zpráva: " + omail.Subject + " z " + omail.ReceivedTime.ToShortTimeString() + " " +
                                 omail.ReceivedTime.ToShortDateString() +
@@ -311,13 +311,13 @@ select iadresakey as ialiaskey,'adresa' as calias,'F' as ctyp,adresa.cemailupom,
                         }
                         else
                         {
-                            string prvnifirma = dtxxx.Rows[0]["czkratka"].ToString();
+                            string prvnifirma = dtodesilatel.Rows[0]["czkratka"].ToString();
                             // The message is stored only when every matched row has the same
                             // czkratka. Two contacts of one company count as one match, but rows
                             // from different companies cause the message to be skipped.
-                            for (int k = 1; k < dtxxx.Rows.Count; k++)
+                            for (int k = 1; k < dtodesilatel.Rows.Count; k++)
                             {
-                                if (prvnifirma != dtxxx.Rows[k]["czkratka"].ToString())
+                                if (prvnifirma != dtodesilatel.Rows[k]["czkratka"].ToString())
                                 {
                                     isJedenFirma = false;
                                 }
@@ -332,11 +332,11 @@ select iadresakey as ialiaskey,'adresa' as calias,'F' as ctyp,adresa.cemailupom,
                                     // Only the first matched row is used. When it comes from the
                                     // adresa or koncodbe branch, its ckontaktid is '', so no
                                     // kontakt row is updated.
-                                    if (dtxxx.Rows[0]["cZkratka"].ToString() != "" && dtxxx.Rows[0]["ckontaktid"].ToString() != "")
+                                    if (dtodesilatel.Rows[0]["cZkratka"].ToString() != "" && dtodesilatel.Rows[0]["ckontaktid"].ToString() != "")
                                     {
                                         PVStatic.SqlConnector.UpdateRows("kontakt", "lposta=0",
-                                 "czkratka =" + PVDBToolsforData.Normalize(dtxxx.Rows[0]["cZkratka"].ToString(), 20) +
-                                 " and ckontaktid =" + PVDBToolsforData.Normalize(dtxxx.Rows[0]["ckontaktid"].ToString(), 15));
+                                 "czkratka =" + PVDBToolsforData.Normalize(dtodesilatel.Rows[0]["cZkratka"].ToString(), 20) +
+                                 " and ckontaktid =" + PVDBToolsforData.Normalize(dtodesilatel.Rows[0]["ckontaktid"].ToString(), 15));
                                     }
                                 }
                                 // The cis_udalosti table is fetched by ID 0 with all columns, so
@@ -352,12 +352,12 @@ select iadresakey as ialiaskey,'adresa' as calias,'F' as ctyp,adresa.cemailupom,
                                 dr["tkdy"] = omail.ReceivedTime;
                                 dr["iuzivatelid"] = PVStatic.SqlConnector.UzivatelID;
                                 dr["ccis_osobaid"] = Globals.ThisAddIn.Kelconnector.UzivatelCis_osoba();
-                                dr["czkratka"] = dtxxx.Rows[0]["cZkratka"];
-                                dr["codberkid"] = dtxxx.Rows[0]["codberkid"];
-                                dr["ckontaktid"] = dtxxx.Rows[0]["cKontaktid"];
-                                dr["codkaz"] = dtxxx.Rows[0]["cZkratka"];
-                                dr["ialiaskey"] = dtxxx.Rows[0]["iAliasKey"];
-                                dr["calias"] = dtxxx.Rows[0]["calias"];
+                                dr["czkratka"] = dtodesilatel.Rows[0]["cZkratka"];
+                                dr["codberkid"] = dtodesilatel.Rows[0]["codberkid"];
+                                dr["ckontaktid"] = dtodesilatel.Rows[0]["cKontaktid"];
+                                dr["codkaz"] = dtodesilatel.Rows[0]["cZkratka"];
+                                dr["ialiaskey"] = dtodesilatel.Rows[0]["iAliasKey"];
+                                dr["calias"] = dtodesilatel.Rows[0]["calias"];
                                 dr["ccis_udalostiTypID"] = evneliaComboBoxTypUdalosti.Value;
                                 // checkBoxSaveAttach.Checked is passed for both the third and the
                                 // fourth argument.

@@ -188,12 +188,12 @@ namespace PrineTro
             {
                 // The pause runs on the next worker's thread, before it sends its message.
                 //rekurzivni volani nasled
-                BackgroundWorker xbgw = new BackgroundWorker();
-                xbgw.DoWork += new DoWorkEventHandler(bgw_DoWork);
-                xbgw.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bgw_RunWorkerCompleted);
+                BackgroundWorker nextbgw = new BackgroundWorker();
+                nextbgw.DoWork += new DoWorkEventHandler(bgw_DoWork);
+                nextbgw.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bgw_RunWorkerCompleted);
 
                 // One worker per message, so the stop flag is checked between every two messages.
-                xbgw.RunWorkerAsync(nPos);
+                nextbgw.RunWorkerAsync(nPos);
 
             }
             else

@@ -59,13 +59,13 @@ namespace PrineTro
         /// </summary>
         public static String TranslateSenderEmailtoSMTP(Outlook.MailItem omail)
         {
-            Outlook.PropertyAccessor accesor = omail.PropertyAccessor;
+            Outlook.PropertyAccessor accessor = omail.PropertyAccessor;
             String email = "";
             // Reading the property throws when it is absent, so failure is swallowed and handled
             // as an empty ID.
             try
             {
-                email = accesor.BinaryToString(accesor.GetProperty("http://schemas.microsoft.com/mapi/proptag/0x0C190102"));
+                email = accessor.BinaryToString(accessor.GetProperty("http://schemas.microsoft.com/mapi/proptag/0x0C190102"));
             }
             catch
             {
