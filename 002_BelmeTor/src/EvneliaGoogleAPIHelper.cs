@@ -175,16 +175,16 @@ namespace BelmeTor
             xtw.WriteEndElement();
 
             // The seat address is written flat into Answer, without a wrapping element.
-            jt = ((JToken)json).SelectToken("sidlo");
+            jt = json.SelectToken("sidlo");
             if (jt != null) StatniSprava_Adresa(jt, xtw);
-            jt = ((JToken)json).SelectToken("adresaDorucovaci");
+            jt = json.SelectToken("adresaDorucovaci");
             if (jt != null)
             {
                 BelmeTorStatic.WriteJsonToXmlString(jt, xtw, "radekAdresy1", "cdornazev");
                 BelmeTorStatic.WriteJsonToXmlString(jt, xtw, "radekAdresy2", "cdoradres");
                 BelmeTorStatic.WriteJsonToXmlString(jt, xtw, "radekAdresy3", "cdormesto");
             }
-            jt = ((JToken)json).SelectToken("seznamRegistraci");
+            jt = json.SelectToken("seznamRegistraci");
             if (jt != null)
             {
                 // Every state is written to the XML before its source is queried; a state of

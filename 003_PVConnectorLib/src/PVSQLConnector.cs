@@ -773,10 +773,8 @@ namespace PVConnectorLib
             corderby ="ORDER BY " + corderby;
 
 
-         DataTable vratvysledek = new DataTable(calias);
          string cmd = string.Format("Select {0} from {1} {2} {3}",cfields,ctablename,cwhere,corderby);
-         vratvysledek = GetTablebySQLCommand(calias,cmd);
-         return vratvysledek;
+         return GetTablebySQLCommand(calias,cmd);
       }
 
       public DataTable GetTablebySQLCommand(string calias,string cmd)
@@ -955,8 +953,7 @@ namespace PVConnectorLib
             }
          }
 
-         int inum = this.ExecuteNonQuery( String.Format("INSERT INTO {0} ({1}) VALUES ({2})",databaseandtablename,cfields,cvalues));
-         return inum;
+         return this.ExecuteNonQuery( String.Format("INSERT INTO {0} ({1}) VALUES ({2})",databaseandtablename,cfields,cvalues));
 
       }
 

@@ -16,7 +16,7 @@ namespace QRPlatbaSK
         /// Probabilities are scaled to 2048 (1 &lt;&lt; 11), so every bit probability lies between
         /// 0 and 2048.
         /// </summary>
-        public const int BitModelTotal = (int)(1 << BitModelTotalBitCnt);
+        public const int BitModelTotal = 1 << BitModelTotalBitCnt;
         public const int MoveBitCnt = 5;
         public const int PbStatesMax = 16; // 1 << PB
         /// <summary>

@@ -387,8 +387,7 @@ namespace WeldeVan
             tIDMessInput idms = new tIDMessInput();
             idms.dmID = idmessage;
             tMarkMessOutput markout = DataBox.InfoWebService.MarkMessageAsDownloaded(idms);
-            string result = "<Message><Code>" + markout.dmStatus.dmStatusCode.ToString() + "</Code><Answer>" + markout.dmStatus.dmStatusMessage + "</Answer></Message>";
-            return result;
+            return "<Message><Code>" + markout.dmStatus.dmStatusCode.ToString() + "</Code><Answer>" + markout.dmStatus.dmStatusMessage + "</Answer></Message>";
         }
 
         /// <summary>

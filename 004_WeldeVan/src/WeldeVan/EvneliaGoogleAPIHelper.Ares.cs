@@ -527,7 +527,7 @@ namespace WeldeVan
                 WebRequest request = WebRequest.Create(ServiceUrl.Map(urlwebsluzba));
                 request.Method = "GET";
 
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse() as HttpWebResponse;
+                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
 
                 using (var streamReader = new StreamReader(response.GetResponseStream()))
                 {

@@ -215,8 +215,7 @@ namespace WeldeVan
             {
                 return defaultvalue;
             }
-            var val = node.InnerText;
-            return val;
+            return node.InnerText;
         }
         protected decimal getNodeValueDecimal(XmlDocument doc, XmlNode nodeparcel, string nazev, decimal defaultvalue)
         {
@@ -323,9 +322,7 @@ namespace WeldeVan
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
 
             // create the Channel Factory based on the basicHttpBinding instance and the endpoint for each request
-            ParcelServiceClient client = new ParcelServiceClient(basicHttpBinding, ep);
-
-            return client;
+            return new ParcelServiceClient(basicHttpBinding, ep);
 
         }
 

@@ -565,9 +565,7 @@ namespace WeldeVan
             });
 
             // "me" is the account that authorised the credential.
-            var mssg = service.Users.Messages.Send(gmailMessage, "me").Execute();
-
-            return mssg;
+            return service.Users.Messages.Send(gmailMessage, "me").Execute();
 
         }
         /// <summary>
@@ -593,8 +591,7 @@ namespace WeldeVan
             MimeKit.MimeMessage.CreateFromMailMessage(mail).WriteTo(memoryStream);
 
             // memoryStream now contains email content
-            string text = Encoding.UTF8.GetString(memoryStream.ToArray());
-            return text;
+            return Encoding.UTF8.GetString(memoryStream.ToArray());
         }
         /// <summary>
         /// Funkce pro zskání nového GUID
@@ -756,8 +753,7 @@ namespace WeldeVan
                 // Only one q is sent, so only the first translation is read.
                 var obj = JObject.Parse(respText);
                 // v2 i v3 mají strukturu: data.translations[0].translatedText
-                var translated = (string)obj["data"]["translations"][0]["translatedText"];
-                return translated;
+                return (string)obj["data"]["translations"][0]["translatedText"];
             }
 
         }

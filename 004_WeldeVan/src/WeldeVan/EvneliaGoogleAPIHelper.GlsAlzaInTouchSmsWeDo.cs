@@ -123,8 +123,7 @@ namespace WeldeVan
             }
             var tokenJson = JObject.Parse(tokenBody);
             // When the response has no access_token, the cast yields null rather than throwing.
-            string accessToken = (string)tokenJson["access_token"];
-            return accessToken;
+            return (string)tokenJson["access_token"];
         }
 
         public string AlzaUnshippedOrders(string token)
@@ -135,8 +134,7 @@ namespace WeldeVan
             // Unlike AlzaToken, a non-success status throws HttpRequestException here, and
             // LastError is not set.
             response.EnsureSuccessStatusCode();
-            var json = response.Content.ReadAsStringAsync().GetAwaiter().GetResult();
-            return json;
+            return response.Content.ReadAsStringAsync().GetAwaiter().GetResult();
         }
 
         public bool AlzaKonverzeObjednavky(string jsonvstup, string folder)
@@ -689,8 +687,7 @@ namespace WeldeVan
             {
                 //Vraceni vysledku ve forme XML
                 XmlDocument xmlResult = JsonConvert.DeserializeXmlNode(result, "Zasilka");
-                string xmlworklist = xmlResult.OuterXml;
-                return xmlworklist;
+                return xmlResult.OuterXml;
             }
         }
         public string WeDoLabel(string id, string filename, string format)

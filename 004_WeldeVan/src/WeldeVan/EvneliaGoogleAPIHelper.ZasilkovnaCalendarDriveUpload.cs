@@ -715,30 +715,30 @@ namespace WeldeVan
                 XmlNode xmnInfo = xdoc1.SelectSingleNode("/Event/Description");
                 if (xmnInfo != null && xmnInfo.InnerText.Length > 0)
                 {
-                    newEvent.Description = xmnInfo.InnerText.ToString();
+                    newEvent.Description = xmnInfo.InnerText;
                 }
                 xmnInfo = xdoc1.SelectSingleNode("/Event/Location");
                 if (xmnInfo != null && xmnInfo.InnerText.Length > 0)
                 {
-                    newEvent.Location = xmnInfo.InnerText.ToString();
+                    newEvent.Location = xmnInfo.InnerText;
                 }
 
                 xmnInfo = xdoc1.SelectSingleNode("/Event/Status");
                 if (xmnInfo != null && xmnInfo.InnerText.Length > 0)
                 {
-                    newEvent.Status = xmnInfo.InnerText.ToString();
+                    newEvent.Status = xmnInfo.InnerText;
                 }
 
                 xmnInfo = xdoc1.SelectSingleNode("/Event/Visibility");
                 if (xmnInfo != null && xmnInfo.InnerText.Length > 0)
                 {
-                    newEvent.Visibility = xmnInfo.InnerText.ToString();
+                    newEvent.Visibility = xmnInfo.InnerText;
                 }
 
                 xmnInfo = xdoc1.SelectSingleNode("/Event/Transparency");
                 if (xmnInfo != null && xmnInfo.InnerText.Length > 0)
                 {
-                    newEvent.Transparency = xmnInfo.InnerText.ToString();
+                    newEvent.Transparency = xmnInfo.InnerText;
                 }
 
                 xmnInfo = xdoc1.SelectSingleNode("/Event/SendNotification");

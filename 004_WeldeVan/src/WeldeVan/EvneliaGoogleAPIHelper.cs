@@ -349,8 +349,7 @@ namespace WeldeVan
             sw2.WriteEndDocument();
             sw2.Flush();
             sw2.Close();
-            String cxml2 = sb.ToString();
-            return cxml2;
+            return sb.ToString();
 
         }//GALSABEX_NewShipment
 

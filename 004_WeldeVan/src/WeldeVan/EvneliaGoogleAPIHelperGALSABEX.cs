@@ -104,8 +104,7 @@ namespace WeldeVan {
                 // The response object itself is not disposed here; only its stream is closed
                 // through the reader.
                 using(var streamReader=new StreamReader(response.GetResponseStream())) {
-                    var result=streamReader.ReadToEnd();
-                    return result;
+                    return streamReader.ReadToEnd();
                 }
             } catch(WebException ex) {
                 HttpWebResponse response=(HttpWebResponse)ex.Response;
@@ -172,15 +171,12 @@ namespace WeldeVan {
         public string GALSABEX_ListParcels(DateTime datumod,DateTime datumdo) {
             //galsabex/v1/parcels?from=2025-10-16&to=2025-10-23
             string func="?from="+datumod.ToString("yyyy-MM-dd")+"&to="+datumdo.ToString("yyyy-MM-dd");
-            var response=GALSABEX_Downloader("/parcels"+func,"");
-
-            return response;
+            return GALSABEX_Downloader("/parcels"+func,"");
         }
 
         public string GALSABEX_Me() {
             //galsabex/v1/me
-            var response=GALSABEX_Downloader("/me","");
-            return response;
+            return GALSABEX_Downloader("/me","");
         }
 
         /* Informace o stavu zásilky – /parcels/tracking */
@@ -260,9 +256,7 @@ namespace WeldeVan {
 
         public string GALSABEX_ShippingServices() {
             //galsabex/v1/shipping-services
-            var response=GALSABEX_Downloader("/shipping-services","");
-
-            return response;
+            return GALSABEX_Downloader("/shipping-services","");
         }
 
         public string GALSABEX_Customers() {

@@ -72,7 +72,7 @@ namespace FenleVik
             tporad = PVString.Right(tporad, PVString.Occurs('D', tmaskaob));
             string tstred = tjmdodavatele.ToString().PadLeft(10, '0');
             tstred = PVString.Right(tstred, PVString.Occurs('S', tmaskaob));
-            string tsuf = tcradaoz.ToString().PadLeft(PVString.Occurs('P', tmaskaob), '0');
+            string tsuf = tcradaoz.PadLeft(PVString.Occurs('P', tmaskaob), '0');
 
             string tslozka = tmaskaob;
             tslozka = tslozka.Replace('A', tznakPrefix);
@@ -167,7 +167,7 @@ namespace FenleVik
             tmaskaob = tmaskaob.Replace("RR", PVString.Right(trok, 2));
             tmaskaob = tmaskaob.Replace("R", PVString.Right(trok, 1));
             tmaskaob = tmaskaob.Replace("MM", tmesic);
-            tmaskaob = tmaskaob.Replace(tznakRada.ToString(), tporad.ToString());
+            tmaskaob = tmaskaob.Replace(tznakRada.ToString(), tporad);
             tmaskaob = PVString.StrTranSpec(tmaskaob, 'S', tstred);
             tmaskaob = tmaskaob.Replace("".PadRight(tpoctcislic, 'N'), tosreturn.ToString().PadLeft(tpoctcislic, '0'));
             tmaskaob = tmaskaob.Replace(tznakPrefix.ToString(), tpre);

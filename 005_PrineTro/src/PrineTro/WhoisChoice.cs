@@ -161,7 +161,7 @@ namespace PrineTro
                 {
                     String smail = "";
                     // Recipients without an address are matched by their display name instead.
-                    if ((Object)item.Address != null)
+                    if (item.Address != null)
                     {
                         smail = TranslatetoSMTP(item.AddressEntry);
                     }
