@@ -43,7 +43,6 @@ namespace FenleVik
             short tyear = (short)(DateTime.Parse(drvsprdokumentu["dVznik"].ToString())).Year;
 
             int tinden = 0;
-            int tnoveoz = 0;
             string tcradaoz = "";
             int tosreturn = 0;
 

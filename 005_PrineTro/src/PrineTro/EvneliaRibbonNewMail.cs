@@ -41,7 +41,7 @@ namespace PrineTro
                // The % wildcards are added before Normalize, so the pattern matches the text
                // anywhere in a field. The same literal is put into every WHERE clause below.
                string p = PVConnectorLib.PVDBToolsforData.Normalize("%"+editBoxHledej.Text.Trim()+"%", -1);
-               string whadr,whadrbr,whadrzb,wheadr;
+               string whadrbr,whadrzb,wheadr;
                wheadr = " and (kontakt.cprijmeni like " + p + " or kontakt.cjmeno like " + p + ")";
                whadrbr = " and adresa.cobchnazev like " + p;
                whadrzb = " and koncodbe.cnazev like " + p;
