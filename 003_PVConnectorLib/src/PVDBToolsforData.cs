@@ -300,11 +300,11 @@ namespace PVConnectorLib
                             }
                             else if (str.Length > 1 && str.Substring(0,1) == "'" && str.Substring(str.Length - 1, 1) == "'")
                             {
-                                return "'" + str.Substring(1, str.Length - 2).Replace("'", "''") + "'";
+                                return Normalize(str.Substring(1, str.Length - 2), -1);
                             }
                             else
                             {
-                                return "'" + str.Replace("'", "''") + "'";
+                                return Normalize(str, -1);
                             }
                         }
                         else if (obj == DBNull.Value)
