@@ -330,10 +330,10 @@ namespace PVConnectorLib
         /// <param name="smer"></param>
         public string GetOrderBySQLColumnNameWithoutKeyword(bool smer)
         {
+            if (Empty) return "";
             StringBuilder sb = new StringBuilder(2000);
             int index;
             int fieldindex;
-            if (Empty) return "";
             string ordbyfiel = OrderByFields;
             string[] fields = ordbyfiel.Split(new char[]{','});
             for (index = 0; index < fields.Length; index++)
@@ -378,10 +378,10 @@ namespace PVConnectorLib
         /// <param name="smer"></param>
         public string GetOrderBySQLExprWithoutKeyword(bool smer)
         {
+            if (Empty) return "";
             StringBuilder sb = new StringBuilder(2000);
             int index;
             int fieldindex;
-            if (Empty) return "";
             string[] fields = OrderByFields.Split(new char[] { ','});
             for (index = 0; index < fields.Length; index++)
             {
