@@ -81,16 +81,14 @@ namespace WeldeVan {
             WebRequest request=WebRequest.Create(url??"");
             request.Method="POST";
             try {
+                // Encoding.Default uses the machine's ANSI code page, so non-ASCII characters in
+                // the login or password depend on the host's locale.
+                request.Headers["Authorization"]="Basic "+Convert.ToBase64String(Encoding.Default.GetBytes(this.balikobot_login+":"+this.balikobot_password));
                 if(!string.IsNullOrEmpty(jsondatarequest)) {
                     using(var streamWriter=new StreamWriter(request.GetRequestStream())) {
                         streamWriter.Write(jsondatarequest);
                     }
                 }
-
-                // The header is set after the body stream has already been written.
-                // Encoding.Default uses the machine's ANSI code page, so non-ASCII characters in
-                // the login or password depend on the host's locale.
-                request.Headers["Authorization"]="Basic "+Convert.ToBase64String(Encoding.Default.GetBytes(this.balikobot_login+":"+this.balikobot_password));
 
                 var httpResponse=(HttpWebResponse)request.GetResponse();
                 using(var streamReader=new StreamReader(httpResponse.GetResponseStream())) {
