@@ -289,7 +289,7 @@ namespace WeldeVan
 					pplAnswer = PPL_ZpracujAnswer(detailResponse);
 					if (pplAnswer.Contains("<Error>"))
 					{
-						continue;
+						return pplAnswer;
 					}
 					else if (pplAnswer.Length > 10000)
 					{
