@@ -42,12 +42,13 @@ namespace Evnelia.Tests
         public void Calendar_EventIsAddedListedUpdatedAndDeleted()
         {
             Directory.CreateDirectory(Path.Combine(dir, "data", "calendar"));
-            Local(Path.Combine("data", "calendar", "calendars.json"), "[{\"Calendar\":{\"Id\":\"porady\",\"Summary\":\"Porady\"}}]");
+            Local(Path.Combine("data", "calendar", "calendars.json"), "[{\"Calendar\":{\"Id\":\"porady\",\"Summary\":\"Porady\"},"
+                + "\"Events\":[{\"Id\":\"s1_20260105\",\"RecurringEventId\":\"s1\",\"Status\":\"cancelled\"}]}]");
             string calendar = helper.GetCalendars().First().Split(' ')[1];
             DateTime start = DateTime.Today.AddDays(1).AddHours(9);
 
             string id = helper.AddUdalost(calendar, "Porada", start, start.AddHours(1),
-                "<Event><Attendees>jan.novak@firma.cz</Attendees><Location>Brno</Location></Event>");
+                "<Event><Attendees>jan.novak@firma.cz;</Attendees><Location>Brno</Location></Event>");
             string xml = helper.ListCalendarEventsXml(calendar, false, null);
             Assert.Contains("<Events Count=\"1\">", xml);
             Assert.Contains("<Id>" + id + "</Id><Summary>Porada</Summary><Status>confirmed</Status>", xml);
@@ -61,7 +62,10 @@ namespace Evnelia.Tests
 
             Assert.Equal("", helper.DeleteEvent(calendar, id));
             Assert.Equal("", helper.ListCalendarEventsXml(calendar, false, null));
-            Assert.Contains("<Status>cancelled</Status>", helper.ListCalendarEventsXml(calendar, true, null));
+            xml = helper.ListCalendarEventsXml(calendar, true, null);
+            Assert.Contains("<Id>" + id + "</Id><Summary>Porada vedení</Summary><Status>cancelled</Status>", xml);
+            // A cancelled instance of a recurring event comes without start, end or creator.
+            Assert.Contains("<Id>s1_20260105</Id><RecurringEventId>s1</RecurringEventId><Summary /><Status>cancelled</Status><Start /><End />", xml);
             Assert.Null(helper.DeleteEvent(calendar, id));
             Assert.Equal("Resource has been deleted", helper.LastError);
         }
@@ -76,6 +80,7 @@ namespace Evnelia.Tests
 
             string id = helper.UploadFile(pdf, "application/pdf", "Doklady");
             Assert.NotEqual("", id);
+            new FileStream(pdf, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
             string xml = helper.ListFilesXml("mimeType = 'application/pdf'");
             Assert.Contains("<Name>faktura</Name>", xml);
             Assert.Contains("<Folder>Doklady\\faktura</Folder>", xml);
@@ -114,6 +119,7 @@ namespace Evnelia.Tests
             Assert.Contains("From: obchod@firma.cz", eml);
             Assert.Contains("To: jan.novak@firma.cz", eml);
             Assert.Contains("Cc: eva@firma.cz", eml);
+            Assert.Contains("Subject: =?UTF-8?B?" + Convert.ToBase64String(Encoding.UTF8.GetBytes("Objednávka č. 42")) + "?=", eml);
             Assert.Contains("Dobrý den, posíláme objednávku.", eml);
             Assert.DoesNotContain("text/html", eml);
             Assert.Contains("name=objednavka.txt", eml);

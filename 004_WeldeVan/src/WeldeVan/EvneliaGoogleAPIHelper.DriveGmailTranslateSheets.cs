@@ -533,7 +533,7 @@ namespace WeldeVan
             // of the form =?UTF-8?B?...?=.
             subject = Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(subject));
             mail.SubjectEncoding = Encoding.UTF8;
-            mail.Subject = " =?UTF-8?B?" + subject + "==?=";
+            mail.Subject = " =?UTF-8?B?" + subject + "?=";
             string eml = ToEml(mail);
 
             // Gmail's send call takes the whole MIME message in Raw, base64url-encoded.

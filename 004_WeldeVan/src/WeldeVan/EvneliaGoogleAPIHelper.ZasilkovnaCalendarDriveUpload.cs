@@ -470,12 +470,13 @@ namespace WeldeVan
                 writer.WriteElementString("Summary", calend.Summary);
                 writer.WriteElementString("Status", calend.Status);
                 // All-day events carry Start.Date and not DateTime. For those, this writes an
-                // empty string.
-                writer.WriteElementString("Start", calend.Start.DateTime.ToString());
-                writer.WriteElementString("End", calend.End.DateTime.ToString());
+                // empty string, as it does for a cancelled instance, which carries no start, end,
+                // creator or reminders.
+                writer.WriteElementString("Start", calend.Start?.DateTime.ToString());
+                writer.WriteElementString("End", calend.End?.DateTime.ToString());
                 WriteNodeValue(writer, "ColorId", calend.ColorId);
                 writer.WriteElementString("Created", calend.Created.ToString());
-                writer.WriteElementString("Creator", calend.Creator.Email);
+                writer.WriteElementString("Creator", calend.Creator?.Email);
                 WriteNodeValue(writer, "Description", calend.Description);
                 WriteNodeValue(writer, "HtmlLink", calend.HtmlLink);
                 writer.WriteElementString("Kind", calend.Kind);
@@ -484,7 +485,7 @@ namespace WeldeVan
                 // WriteNodeValue does with an empty value is decided there.
                 WriteNodeValue(writer, "Locked", calend.Locked.ToString());
                 WriteNodeValue(writer, "PrivateCopy", calend.PrivateCopy.ToString());
-                WriteNodeValue(writer, "Reminders_UseDefault", calend.Reminders.UseDefault.ToString());
+                WriteNodeValue(writer, "Reminders_UseDefault", calend.Reminders?.UseDefault.ToString());
                 WriteNodeValue(writer, "Transparency", calend.Transparency);
                 WriteNodeValue(writer, "Visibility", calend.Visibility);
 
@@ -672,7 +673,7 @@ namespace WeldeVan
                 if (xmnAttendees != null && xmnAttendees.InnerText.Length > 0)
                 {
                     //účastníci
-                    string[] cattend = xmnAttendees.InnerText.Split(new char[] { ';' });
+                    string[] cattend = xmnAttendees.InnerText.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
                     if (newEvent.Attendees == null)
                     {
                         newEvent.Attendees = new List<Google.Apis.Calendar.v3.Data.EventAttendee>();
@@ -681,10 +682,9 @@ namespace WeldeVan
                     {
                         Google.Apis.Calendar.v3.Data.EventAttendee attendee = new Google.Apis.Calendar.v3.Data.EventAttendee();
                         attendee.Email = cemail;
-                        // The display name is the part before "@". An entry without "@", including
-                        // an empty entry left by a trailing semicolon, makes Substring throw
-                        // ArgumentOutOfRangeException.
-                        attendee.DisplayName = cemail.Substring(0, cemail.IndexOf("@"));
+                        // The display name is the part before "@", or the whole entry without one.
+                        // Empty entries, such as the one after a trailing semicolon, are skipped.
+                        attendee.DisplayName = cemail.Split('@')[0];
                         newEvent.Attendees.Add(attendee);
                     }
                 }
@@ -1040,8 +1040,6 @@ namespace WeldeVan
             }
             var service = GetDriveService();
 
-            // The stream is not disposed in this method, so the file stays open after the upload
-            // returns.
             FileStream stream = new FileStream(filename, FileMode.Open, FileAccess.Read);
 
             Google.Apis.Drive.v3.Data.File fileMetadata = new Google.Apis.Drive.v3.Data.File()
@@ -1069,6 +1067,7 @@ namespace WeldeVan
             // Upload runs synchronously. Its returned progress, including any exception it holds,
             // is not checked, and success depends only on lastoperationOK.
             Google.Apis.Upload.IUploadProgress rslt = request.Upload();
+            stream.Close();
             if (lastoperationOK)
             {
                 var file = request.ResponseBody;
